@@ -1,0 +1,702 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+using ProtoBuf.Serializers;
+using Protocol;
+
+public sealed partial class GamePBSerializer : TypeModel{
+	/// <summary>
+	/// Reads one battle record entry, merging into the given instance or creating one. Reading
+	/// stops when ReadFieldHeader returns 0, which marks the end of the message or the enclosing
+	/// sub-item. It never returns null: empty input yields a new default instance.
+	/// </summary>
+	private static Protocol.ST_TournamentBattleRecordEntry_PB Read(Protocol.ST_TournamentBattleRecordEntry_PB instance, ProtoBuf.ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				// The object is created only once a field arrives. NoteObject registers it with
+				// the reader before any field is assigned, so reference tracking sees the same
+				// object that is returned.
+				if ((object)instance == null) {
+					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Round = reader.ReadInt32();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.State = reader.ReadInt32();
+				continue;
+			case 3:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = instance;
+					string value = reader.ReadString();
+					// A null string from the reader leaves the current OpponentName in place
+					// rather than clearing it.
+					if (value != null) {
+						_proto_.OpponentName = value;
+					}
+				}
+				continue;
+			case 4:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.CardID = reader.ReadInt32();
+				continue;
+			}
+			// This is reached only for field numbers the switch does not handle. The raw field is
+			// kept as extension data so it is written back unchanged on the next Write.
+			if ((object)instance == null) {
+				Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
+				ProtoReader.NoteObject(_proto_, reader);
+				instance = _proto_;
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		// When no field was present the loop never creates an object. Creating it here keeps the
+		// result non-null.
+		if ((object)instance == null) {
+			Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
+			ProtoReader.NoteObject(_proto_, reader);
+			instance = _proto_;
+		}
+		return instance;
+	}
+	/// <summary>
+	/// Writes a task entry in ascending field order, with extension data last. Only the exact type
+	/// is accepted, because a subtype's extra members have no field numbers here and would be
+	/// silently lost.
+	/// </summary>
+	private static void Write(Protocol.ST_TaskAssetEntry_PB instance, ProtoBuf.ProtoWriter writer) {
+		if ((object)instance.GetType() != (object)typeof(Protocol.ST_TaskAssetEntry_PB)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TaskAssetEntry_PB), instance.GetType());
+		}
+		// Fields 1 to 3 are always written, even when zero. Negative values go out as 10-byte
+		// varints, for example -1 takes 10 bytes while 300 takes 2 (0xAC 0x02).
+		int value = instance.TaskID;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value, writer);
+		int value2 = instance.TaskState;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value2, writer);
+		int value3 = instance.CurConditionCount;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value3, writer);
+		int num = instance.Parameter;
+		// Parameter is the only field omitted when it is 0. A reader merging into an existing
+		// object keeps that object's old Parameter, because an absent field is never assigned.
+		if (num != 0) {
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteInt32(num, writer);
+		}
+		// Appending last writes back unknown fields captured by Read after the known ones.
+		ProtoWriter.AppendExtensionData(instance, writer);
+	}
+	/// <summary>
+	/// Merges task fields into the instance, or into a new one when it is null. Fields that are
+	/// present overwrite earlier values; if a field repeats, the last one wins.
+	/// </summary>
+	private static Protocol.ST_TaskAssetEntry_PB Read(Protocol.ST_TaskAssetEntry_PB instance, ProtoBuf.ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.TaskID = reader.ReadInt32();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.TaskState = reader.ReadInt32();
+				continue;
+			case 3:
+				if ((object)instance == null) {
+					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.CurConditionCount = reader.ReadInt32();
+				continue;
+			case 4:
+				if ((object)instance == null) {
+					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Parameter = reader.ReadInt32();
+				continue;
+			}
+			if ((object)instance == null) {
+				Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
+				ProtoReader.NoteObject(_proto_, reader);
+				instance = _proto_;
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		if ((object)instance == null) {
+			Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
+			ProtoReader.NoteObject(_proto_, reader);
+			instance = _proto_;
+		}
+		return instance;
+	}
+	/// <summary>
+	/// Writes a player profile. Name and AllianceName are skipped only when null, so an empty
+	/// string is still sent as a zero-length field. Every int field is written even when it is 0.
+	/// </summary>
+	private static void Write(Protocol.ST_PlayerProfile_PB instance, ProtoBuf.ProtoWriter writer) {
+		if ((object)instance.GetType() != (object)typeof(Protocol.ST_PlayerProfile_PB)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_PlayerProfile_PB), instance.GetType());
+		}
+		int value = instance.UID;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value, writer);
+		string name = instance.Name;
+		if (name != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(name, writer);
+		}
+		int value2 = instance.ArenaLevel;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value2, writer);
+		int value3 = instance.Honor;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value3, writer);
+		int value4 = instance.Level;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value4, writer);
+		int value5 = instance.WinCount;
+		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value5, writer);
+		int value6 = instance.FavCard;
+		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value6, writer);
+		int value7 = instance.ThreeCrownWin;
+		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value7, writer);
+		int value8 = instance.OwnCard;
+		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value8, writer);
+		int value9 = instance.HistoryMaxHonor;
+		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value9, writer);
+		int value10 = instance.DonateCount;
+		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value10, writer);
+		// Each card is its own length-delimited field 12. For example, the header byte is (12 <<
+		// 3) | 2 = 98, followed by the length and the card's bytes. A null list writes nothing,
+		// and an empty list also writes nothing.
+		List<Protocol.ST_CardAssetEntry_PB> battleCardList = instance.BattleCardList;
+		if (battleCardList != null) {
+			List<Protocol.ST_CardAssetEntry_PB> list = battleCardList;
+			foreach (Protocol.ST_CardAssetEntry_PB item in list) {
+				ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
+				// StartSubItem and EndSubItem must be paired around the nested Write, because the
+				// token carries the length prefix for that card.
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		string allianceName = instance.AllianceName;
+		if (allianceName != null) {
+			ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
+			ProtoWriter.WriteString(allianceName, writer);
+		}
+		int value11 = instance.AlliancePosition;
+		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value11, writer);
+		int value12 = instance.AllianceIcon;
+		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value12, writer);
+		int value13 = instance.AllianceID;
+		ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value13, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
+	}
+	/// <summary>
+	/// Merges profile fields into the instance, or into a new one when it is null. Unhandled field
+	/// numbers are kept as extension data.
+	/// </summary>
+	private static Protocol.ST_PlayerProfile_PB Read(Protocol.ST_PlayerProfile_PB instance, ProtoBuf.ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.UID = reader.ReadInt32();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					Protocol.ST_PlayerProfile_PB _proto_ = instance;
+					string value = reader.ReadString();
+					if (value != null) {
+						_proto_.Name = value;
+					}
+				}
+				continue;
+			case 3:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.ArenaLevel = reader.ReadInt32();
+				continue;
+			case 4:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Honor = reader.ReadInt32();
+				continue;
+			case 5:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Level = reader.ReadInt32();
+				continue;
+			case 6:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.WinCount = reader.ReadInt32();
+				continue;
+			case 7:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.FavCard = reader.ReadInt32();
+				continue;
+			case 8:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.ThreeCrownWin = reader.ReadInt32();
+				continue;
+			case 9:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.OwnCard = reader.ReadInt32();
+				continue;
+			case 10:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.HistoryMaxHonor = reader.ReadInt32();
+				continue;
+			case 11:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.DonateCount = reader.ReadInt32();
+				continue;
+			case 12:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					List<Protocol.ST_CardAssetEntry_PB> battleCardList = instance.BattleCardList;
+					if (battleCardList == null) {
+						battleCardList = new List<Protocol.ST_CardAssetEntry_PB>();
+					}
+					// FieldNumber is saved so that TryReadFieldHeader consumes only directly
+					// following field 12 entries. A card entry that appears after some other field
+					// comes back through this case on a later loop pass.
+					int num3 = reader.FieldNumber;
+					do {
+						List<Protocol.ST_CardAssetEntry_PB> list = battleCardList;
+						// Each card is read as a fresh object bounded by its own sub-item.
+						// EndSubItem checks that the card consumed exactly its declared length.
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						Protocol.ST_CardAssetEntry_PB item = Read((Protocol.ST_CardAssetEntry_PB)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					}
+					while (reader.TryReadFieldHeader(num3));
+				}
+				continue;
+			case 13:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					Protocol.ST_PlayerProfile_PB _proto_ = instance;
+					string value2 = reader.ReadString();
+					if (value2 != null) {
+						_proto_.AllianceName = value2;
+					}
+				}
+				continue;
+			case 14:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.AlliancePosition = reader.ReadInt32();
+				continue;
+			case 15:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.AllianceIcon = reader.ReadInt32();
+				continue;
+			case 16:
+				if ((object)instance == null) {
+					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.AllianceID = reader.ReadInt32();
+				continue;
+			}
+			if ((object)instance == null) {
+				Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+				ProtoReader.NoteObject(_proto_, reader);
+				instance = _proto_;
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		if ((object)instance == null) {
+			Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
+			ProtoReader.NoteObject(_proto_, reader);
+			instance = _proto_;
+		}
+		return instance;
+	}
+	/// <summary>
+	/// Writes a tournament player in ascending field order. It uses the same rules as the profile
+	/// writer: exact type only, null strings skipped, and ints always written.
+	/// </summary>
+	private static void Write(Protocol.ST_TournamentPlayer_PB instance, ProtoBuf.ProtoWriter writer) {
+		if ((object)instance.GetType() != (object)typeof(Protocol.ST_TournamentPlayer_PB)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentPlayer_PB), instance.GetType());
+		}
+		int value = instance.UID;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value, writer);
+		int value2 = instance.CurHonorCount;
+		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value2, writer);
+		int value3 = instance.PlayerLevel;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value3, writer);
+		string playerName = instance.PlayerName;
+		if (playerName != null) {
+			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
+			ProtoWriter.WriteString(playerName, writer);
+		}
+		int value4 = instance.AllianceID;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value4, writer);
+		string allianceName = instance.AllianceName;
+		if (allianceName != null) {
+			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+			ProtoWriter.WriteString(allianceName, writer);
+		}
+		// Card entries use field 7, one length-delimited record per card. The header byte is (7 <<
+		// 3) | 2 = 58.
+		List<Protocol.ST_CardAssetEntry_PB> cardList = instance.CardList;
+		if (cardList != null) {
+			List<Protocol.ST_CardAssetEntry_PB> list = cardList;
+			foreach (Protocol.ST_CardAssetEntry_PB item in list) {
+				ProtoWriter.WriteFieldHeader(7, WireType.String, writer);
+				SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+				Write(item, writer);
+				ProtoWriter.EndSubItem(token, writer);
+			}
+		}
+		int value5 = instance.ClientDelay;
+		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value5, writer);
+		int value6 = instance.FavCard;
+		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value6, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
+	}
+	/// <summary>
+	/// Merges tournament player fields into the instance, or into a new one when it is null. It
+	/// returns a non-null object even for empty input.
+	/// </summary>
+	private static Protocol.ST_TournamentPlayer_PB Read(Protocol.ST_TournamentPlayer_PB instance, ProtoBuf.ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.UID = reader.ReadInt32();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.CurHonorCount = reader.ReadInt32();
+				continue;
+			case 3:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.PlayerLevel = reader.ReadInt32();
+				continue;
+			case 4:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					Protocol.ST_TournamentPlayer_PB _proto_ = instance;
+					string value = reader.ReadString();
+					if (value != null) {
+						_proto_.PlayerName = value;
+					}
+				}
+				continue;
+			case 5:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.AllianceID = reader.ReadInt32();
+				continue;
+			case 6:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					Protocol.ST_TournamentPlayer_PB _proto_ = instance;
+					string value2 = reader.ReadString();
+					if (value2 != null) {
+						_proto_.AllianceName = value2;
+					}
+				}
+				continue;
+			case 7:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					List<Protocol.ST_CardAssetEntry_PB> cardList = instance.CardList;
+					if (cardList == null) {
+						cardList = new List<Protocol.ST_CardAssetEntry_PB>();
+					}
+					// Consecutive field 7 entries are drained in this single loop.
+					// TryReadFieldHeader leaves any other header for the outer loop.
+					int num2 = reader.FieldNumber;
+					do {
+						List<Protocol.ST_CardAssetEntry_PB> list = cardList;
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						Protocol.ST_CardAssetEntry_PB item = Read((Protocol.ST_CardAssetEntry_PB)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						list.Add(item);
+					}
+					while (reader.TryReadFieldHeader(num2));
+				}
+				continue;
+			case 8:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.ClientDelay = reader.ReadInt32();
+				continue;
+			case 9:
+				if ((object)instance == null) {
+					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.FavCard = reader.ReadInt32();
+				continue;
+			}
+			if ((object)instance == null) {
+				Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+				ProtoReader.NoteObject(_proto_, reader);
+				instance = _proto_;
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		if ((object)instance == null) {
+			Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
+			ProtoReader.NoteObject(_proto_, reader);
+			instance = _proto_;
+		}
+		return instance;
+	}
+	/// <summary>
+	/// Writes a clan summary. All six int fields are sent even when zero, and Name is skipped only
+	/// when null.
+	/// </summary>
+	private static void Write(Protocol.ST_ClanCommonInfo_PB instance, ProtoBuf.ProtoWriter writer) {
+		if ((object)instance.GetType() != (object)typeof(Protocol.ST_ClanCommonInfo_PB)) {
+			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ClanCommonInfo_PB), instance.GetType());
+		}
+		int value = instance.ClanID;
+		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value, writer);
+		string name = instance.Name;
+		if (name != null) {
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			ProtoWriter.WriteString(name, writer);
+		}
+		int value2 = instance.Honor;
+		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value2, writer);
+		int value3 = instance.Current;
+		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value3, writer);
+		int value4 = instance.Max;
+		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value4, writer);
+		int value5 = instance.Tag;
+		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteInt32(value5, writer);
+		ProtoWriter.AppendExtensionData(instance, writer);
+	}
+	/// <summary>
+	/// Merges clan summary fields into the instance, or into a new one when it is null. Field
+	/// numbers outside 1 to 6 are preserved as extension data.
+	/// </summary>
+	private static Protocol.ST_ClanCommonInfo_PB Read(Protocol.ST_ClanCommonInfo_PB instance, ProtoBuf.ProtoReader reader) {
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0) {
+			switch (num) {
+			case 1:
+				if ((object)instance == null) {
+					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.ClanID = reader.ReadInt32();
+				continue;
+			case 2:
+				if ((object)instance == null) {
+					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				{
+					Protocol.ST_ClanCommonInfo_PB _proto_ = instance;
+					string value = reader.ReadString();
+					if (value != null) {
+						_proto_.Name = value;
+					}
+				}
+				continue;
+			case 3:
+				if ((object)instance == null) {
+					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Honor = reader.ReadInt32();
+				continue;
+			case 4:
+				if ((object)instance == null) {
+					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Current = reader.ReadInt32();
+				continue;
+			case 5:
+				if ((object)instance == null) {
+					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Max = reader.ReadInt32();
+				continue;
+			case 6:
+				if ((object)instance == null) {
+					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(_proto_, reader);
+					instance = _proto_;
+				}
+				instance.Tag = reader.ReadInt32();
+				continue;
+			}
+			if ((object)instance == null) {
+				Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+				ProtoReader.NoteObject(_proto_, reader);
+				instance = _proto_;
+			}
+			reader.AppendExtensionData((IExtensible)instance);
+		}
+		if ((object)instance == null) {
+			Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
+			ProtoReader.NoteObject(_proto_, reader);
+			instance = _proto_;
+		}
+		return instance;
+	}
+
+}
