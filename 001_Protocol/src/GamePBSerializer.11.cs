@@ -18,18 +18,18 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_B2BN_BattleResult_PB), obj.GetType());
         }
         int num = obj.BothOffLine;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Int32 values go out as plain varints. A negative value is sign-extended and takes 10
         // bytes on the wire, and any reader decodes it back with ReadInt32.
         ProtoWriter.WriteInt32(num, dest);
         int keyFrameStep = obj.KeyFrameStep;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(keyFrameStep, dest);
         int randomSeed = obj.RandomSeed;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(randomSeed, dest);
         int mode = obj.Mode;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(mode, dest);
         // A null player writes nothing for field 5, so the receiver keeps whatever Player1 it
         // already had, or none.
@@ -52,7 +52,7 @@ public sealed partial class GamePBSerializer : TypeModel
             ProtoWriter.EndSubItem(token2, dest);
         }
         int backendServer = obj.BackendServer;
-        ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
         ProtoWriter.WriteInt32(backendServer, dest);
         // Unknown fields captured on read are echoed back after the known ones. A message passed
         // through this code therefore keeps fields that a newer peer added.
@@ -200,19 +200,19 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2S_BattleResult_PB), obj.GetType());
         }
         int num = obj.BothOffLine;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(num, dest);
         int keyFrameStep = obj.KeyFrameStep;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(keyFrameStep, dest);
         int randomSeed = obj.RandomSeed;
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(randomSeed, dest);
         int targetUID = obj.TargetUID;
-        ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
         ProtoWriter.WriteInt32(targetUID, dest);
         int mode = obj.Mode;
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         ProtoWriter.WriteInt32(mode, dest);
         if (obj.Player1 != null)
         {
@@ -364,7 +364,7 @@ public sealed partial class GamePBSerializer : TypeModel
             ProtoWriter.WriteString(msg, dest);
         }
         int playerID = obj.PlayerID;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(playerID, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -435,7 +435,7 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2P_CancelMatch_PB), obj.GetType());
         }
         int playerID = obj.PlayerID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(playerID, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -487,7 +487,7 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_P2S_CancelMatch_PB), obj.GetType());
         }
         int playerID = obj.PlayerID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(playerID, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -535,7 +535,7 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_P2S_StartMatching_PB), obj.GetType());
         }
         int playerID = obj.PlayerID;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(playerID, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -641,10 +641,10 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_Open_Chest_PB), obj.GetType());
         }
         int chestType = obj.ChestType;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(chestType, dest);
         int chestLevel = obj.ChestLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(chestLevel, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -702,7 +702,7 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_Active_Chest_PB), obj.GetType());
         }
         int index = obj.Index;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(index, dest);
         ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -755,10 +755,10 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_PlayerLevelUp_PB), obj.GetType());
         }
         int oldLevel = obj.OldLevel;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(oldLevel, dest);
         int newLevel = obj.NewLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(newLevel, dest);
         ulong levelUpTime = obj.LevelUpTime;
         ProtoWriter.WriteFieldHeader(3, WireType.Fixed64, dest);
@@ -836,10 +836,10 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_ArenaChange_PB), obj.GetType());
         }
         int oldLevel = obj.OldLevel;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ProtoWriter.WriteInt32(oldLevel, dest);
         int newLevel = obj.NewLevel;
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(newLevel, dest);
         // Extension data goes last, after the known fields, matching every other writer in this
         // class.

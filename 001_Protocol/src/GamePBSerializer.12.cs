@@ -97,7 +97,7 @@
 		  int value = msg.AddCount;
 		  // Field 1 with the varint wire type gives the tag byte (1 << 3) | 0 = 0x08. An AddCount
 		  // of 300 then follows as AC 02, while a negative count is sign-extended to ten bytes.
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  // Extension data goes last, after the known fields, so unknown fields read earlier are
 		  // re-emitted verbatim.
@@ -155,7 +155,7 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_AddExpAnimation_PB), msg.GetType());
 		  }
 		  int value = msg.AddCount;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
@@ -211,10 +211,10 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_PlayerUpgradeAnimation_PB), msg.GetType());
 		  }
 		  int value = msg.OldLevel;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  int value2 = msg.NewLevel;
-		  ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value2, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
@@ -279,7 +279,7 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_OpenChest_PB), msg.GetType());
 		  }
 		  int value = msg.ChestType;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  List<ST_OpenChestEntry_PB> items = msg.Items;
 		  if (items != null)
@@ -348,7 +348,7 @@
 						  SubItemToken token = ProtoReader.StartSubItem(source);
 						  // Passing null makes the nested Read create a fresh entry for each
 						  // occurrence.
-						  ST_OpenChestEntry_PB item = Read(null, source);
+						  ST_OpenChestEntry_PB item = Read((ST_OpenChestEntry_PB)null, source);
 						  ProtoReader.EndSubItem(token, source);
 						  items.Add(item);
 					  }
@@ -385,7 +385,7 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_M2R_BattleRecord_PB), msg.GetType());
 		  }
 		  int value = msg.ServerID;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
@@ -440,7 +440,7 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_R2M_BattleRecord_PB), msg.GetType());
 		  }
 		  int value = msg.ServerID;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  List<ST_Record_PB> list = msg.List;
 		  if (list != null)
@@ -497,7 +497,7 @@
 					  do
 					  {
 						  SubItemToken token = ProtoReader.StartSubItem(source);
-						  ST_Record_PB item = Read(null, source);
+						  ST_Record_PB item = Read((ST_Record_PB)null, source);
 						  ProtoReader.EndSubItem(token, source);
 						  list.Add(item);
 					  }
@@ -577,7 +577,7 @@
 					  do
 					  {
 						  SubItemToken token = ProtoReader.StartSubItem(source);
-						  ST_Record_PB item = Read(null, source);
+						  ST_Record_PB item = Read((ST_Record_PB)null, source);
 						  ProtoReader.EndSubItem(token, source);
 						  list.Add(item);
 					  }
@@ -614,10 +614,10 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_PlayRecord_PB), msg.GetType());
 		  }
 		  int value = msg.RecordID;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  int value2 = msg.UID;
-		  ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value2, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
@@ -681,13 +681,13 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_PlayFriendBattleRecord_PB), msg.GetType());
 		  }
 		  int value = msg.RecordID;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  int value2 = msg.UID;
-		  ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value2, dest);
 		  int value3 = msg.ClanID;
-		  ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value3, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
@@ -762,13 +762,13 @@
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_PlayRecord_PB), msg.GetType());
 		  }
 		  int value = msg.RecordID;
-		  ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value, dest);
 		  int value2 = msg.KeyFrameStep;
-		  ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value2, dest);
 		  int value3 = msg.RandomSeed;
-		  ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value3, dest);
 		  List<ST_KeyFrameEvent_PB> eventList = msg.EventList;
 		  if (eventList != null)
@@ -792,7 +792,7 @@
 		  // The UID is written even when the event list is null, so field 5 is always present
 		  // after any events.
 		  int value5 = msg.UID;
-		  ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+		  ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 		  ProtoWriter.WriteInt32(value5, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
@@ -850,7 +850,7 @@
 					  do
 					  {
 						  SubItemToken token = ProtoReader.StartSubItem(source);
-						  ST_KeyFrameEvent_PB item = Read(null, source);
+						  ST_KeyFrameEvent_PB item = Read((ST_KeyFrameEvent_PB)null, source);
 						  ProtoReader.EndSubItem(token, source);
 						  eventList.Add(item);
 					  }

@@ -18,7 +18,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         bool specialDay = obj.SpecialDay;
         // The flag is always written, even when false, so the output never leaves it to the
         // reader's default. True encodes as 0x08 0x01 (field 1, varint), and false as 0x08 0x00.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(specialDay, writer);
         Protocol.ST_CardSell_PB cardList = obj.CardList;
         // A null card list writes nothing for field 2, and the reader then leaves CardList as it
@@ -109,12 +109,12 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_C2S_BuyShop_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_BuyShop_PB), obj.GetType());
         int shopType = obj.ShopType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // Int32 is written as a plain varint, not zigzag. A value of 3 takes one byte, 0x08 0x03,
         // but any negative value takes ten bytes.
         ProtoBuf.ProtoWriter.WriteInt32(shopType, writer);
         int shopItem = obj.ShopItem;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(shopItem, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -172,10 +172,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_S2C_BuyShop_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_BuyShop_PB), obj.GetType());
         int shopType = obj.ShopType;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(shopType, writer);
         int shopItem = obj.ShopItem;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(shopItem, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -232,7 +232,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_C2S_ChangeBattleDeck_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_ChangeBattleDeck_PB), obj.GetType());
         int curBattleDeck = obj.CurBattleDeck;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(curBattleDeck, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -317,7 +317,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Each entry is read with null and so is always a new object; entries are
                         // never merged into existing ones.
-                        Protocol.ST_HonorRankEntry_PB entry = Read(null, reader);
+                        Protocol.ST_HonorRankEntry_PB entry = Read((Protocol.ST_HonorRankEntry_PB)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(entry);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -379,7 +379,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<Protocol.ST_HonorInfoEntry_PB> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Protocol.ST_HonorInfoEntry_PB entry = Read(null, reader);
+                        Protocol.ST_HonorInfoEntry_PB entry = Read((Protocol.ST_HonorInfoEntry_PB)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(entry);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -409,7 +409,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_M2R_RankInfo_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_M2R_RankInfo_PB), obj.GetType());
         int serverId = obj.ServerID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -456,7 +456,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_R2S_HonorRankData_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_R2S_HonorRankData_PB), obj.GetType());
         int serverId = obj.ServerID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
         List<Protocol.ST_HonorRankEntry_PB> list = obj.RankList;
         // Entries keep their list order on the wire, and the reader appends them in the order they
@@ -503,7 +503,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<Protocol.ST_HonorRankEntry_PB> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Protocol.ST_HonorRankEntry_PB entry = Read(null, reader);
+                        Protocol.ST_HonorRankEntry_PB entry = Read((Protocol.ST_HonorRankEntry_PB)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(entry);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -534,7 +534,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_R2S_ClanRankData_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_R2S_ClanRankData_PB), obj.GetType());
         int serverId = obj.ServerID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(serverId, writer);
         List<Protocol.ST_ClanRankEntry_PB> list = obj.RankList;
         if (list != null) foreach (Protocol.ST_ClanRankEntry_PB item in list)
@@ -579,7 +579,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The nested reader starts from null here too, so every record creates its
                         // own entry.
-                        Protocol.ST_ClanRankEntry_PB entry = Read(null, reader);
+                        Protocol.ST_ClanRankEntry_PB entry = Read((Protocol.ST_ClanRankEntry_PB)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(entry);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -642,7 +642,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                     {
                         List<Protocol.ST_HonorRankEntry_PB> target = list;
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        Protocol.ST_HonorRankEntry_PB entry = Read(null, reader);
+                        Protocol.ST_HonorRankEntry_PB entry = Read((Protocol.ST_HonorRankEntry_PB)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         target.Add(entry);
                     } while (reader.TryReadFieldHeader(fieldNumber));
@@ -673,7 +673,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if (obj.GetType() != typeof(MSG_C2B_BattleChat_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2B_BattleChat_PB), obj.GetType());
         int chatId = obj.ChatID;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(chatId, writer);
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }

@@ -13,7 +13,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         // The field is always written, even when it is zero, so the receiver always sees field 1.
         // A negative Int32 is sign-extended to 64 bits as a varint, so -1 takes 10 bytes on the
         // wire.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         // Re-emits fields that an earlier Read stored through AppendExtensionData. This lets a
         // message pass through a process with an older contract without losing newer fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -62,7 +62,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_TrainingAsset_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_TrainingAsset_PB), obj.GetType());
         global::System.Int32 val0 = obj.TrainingProgress;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_S2C_TrainingAsset_PB Read(Protocol.MSG_S2C_TrainingAsset_PB obj, global::ProtoBuf.ProtoReader source)
@@ -98,11 +98,11 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_EnergyAssetInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_EnergyAssetInfo_PB), obj.GetType());
         global::System.Int32 val0 = obj.EnergyCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::System.Int32 val1 = obj.MaxEnergyCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
         global::System.Int32 val2 = obj.LeftTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -151,7 +151,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_C2S_PlayerProfile_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_PlayerProfile_PB), obj.GetType());
         global::System.Int32 val0 = obj.UID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_C2S_PlayerProfile_PB Read(Protocol.MSG_C2S_PlayerProfile_PB obj, global::ProtoBuf.ProtoReader source)
@@ -248,7 +248,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_C2S_ViewNewCard_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_ViewNewCard_PB), obj.GetType());
         global::System.Int32 val0 = obj.CardID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_C2S_ViewNewCard_PB Read(Protocol.MSG_C2S_ViewNewCard_PB obj, global::ProtoBuf.ProtoReader source)
@@ -332,7 +332,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_PlayerRename_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_PlayerRename_PB), obj.GetType());
         global::System.Int32 val0 = obj.Result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_S2C_PlayerRename_PB Read(Protocol.MSG_S2C_PlayerRename_PB obj, global::ProtoBuf.ProtoReader source)
@@ -367,7 +367,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_M2T_TournamentInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2T_TournamentInfo_PB), obj.GetType());
         global::System.Int32 val0 = obj.ServerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_M2T_TournamentInfo_PB Read(Protocol.MSG_M2T_TournamentInfo_PB obj, global::ProtoBuf.ProtoReader source)
@@ -403,7 +403,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_T2M_TournamentBasicInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_T2M_TournamentBasicInfo_PB), obj.GetType());
         global::System.Int32 val0 = obj.ServerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         Protocol.ST_TournamentBasicInfo_PB val1 = obj.BasicInfo;
         if (val1 != null) {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(val1, dest); Write(val1, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
@@ -513,7 +513,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     {
         if(obj.GetType() != typeof(Protocol.MSG_T2M_TournamentDetailInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_T2M_TournamentDetailInfo_PB), obj.GetType());
         global::System.Int32 val0 = obj.ServerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
         System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> val1 = obj.DetailInfo;
         if (val1 != null) {
             System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal1 = val1;

@@ -57,7 +57,7 @@ public sealed partial class GamePBSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Passing null makes every element a fresh object, so repeated entries never
                     // merge into each other.
-                    ST_TournamentDetailInfo_PB newer = Read(null, source);
+                    ST_TournamentDetailInfo_PB newer = Read((ST_TournamentDetailInfo_PB)null, source);
                     ProtoReader.EndSubItem(token, source);
                     __detailInfo_ExtensionList_.Add(newer);
                 }
@@ -640,7 +640,7 @@ public sealed partial class GamePBSerializer : TypeModel
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Null input makes each element a new ST_TaskAssetEntry_PB rather than a merge
                     // target.
-                    Protocol.ST_TaskAssetEntry_PB newer = Read(null, source);
+                    Protocol.ST_TaskAssetEntry_PB newer = Read((Protocol.ST_TaskAssetEntry_PB)null, source);
                     ProtoReader.EndSubItem(token, source);
                     __taskList_ExtensionList_.Add(newer);
                 }

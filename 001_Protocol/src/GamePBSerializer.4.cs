@@ -64,13 +64,13 @@ public sealed partial class GamePBSerializer : TypeModel {
         int tmp9 = obj.UID;
         // Header byte is (field << 3) | wire type, so field 1 as varint is 8. A negative int32 is
         // sign-extended and costs ten bytes on the wire.
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp9, writer);
         int tmp20 = obj.CurHonorCount;
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp20, writer);
         int tmp30 = obj.PlayerLevel;
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp30, writer);
         string tmp40 = obj.PlayerName;
         // Null is left out entirely, while an empty string is still written with length 0. The two
@@ -100,38 +100,38 @@ public sealed partial class GamePBSerializer : TypeModel {
             }
         }
         int tmp60 = obj.ClientDelay;
-        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp60, writer);
         int tmp70 = obj.CanGetBattleGold;
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp70, writer);
         int tmp80 = obj.LogicSide;
-        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp80, writer);
         int tmp90 = obj.WinHonor;
-        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp90, writer);
         int tmp100 = obj.LoseHonor;
-        ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp100, writer);
         int tmp110 = obj.AllianceID;
-        ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp110, writer);
         int tmp120 = obj.WinChestType;
         // Zero is treated as unset and omitted. Field 13 as varint has header byte 13*8+0 = 104.
         // Headers stay one byte up to field 15, since 15*8 = 120 < 128.
         if (tmp120 != 0) {            
-            ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp120, writer);
         }
         int tmp130 = obj.MatchScore;
         if (tmp130 != 0) {            
-            ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp130, writer);
         }
         int tmp140 = obj.Rank;
         if (tmp140 != 0) {            
-            ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
             ProtoWriter.WriteInt32(tmp140, writer);
         }
         // Extension data goes last, after all known fields, so unknown fields read earlier are
@@ -190,7 +190,7 @@ public sealed partial class GamePBSerializer : TypeModel {
                             SubItemToken token301 = ProtoReader.StartSubItem(reader);
                             // Null is passed, so each element is a fresh instance and never merges
                             // into an existing card.
-                            ST_CardAssetEntry_PB tmp310 = Read(null, reader);
+                            ST_CardAssetEntry_PB tmp310 = Read((ST_CardAssetEntry_PB)null, reader);
                             ProtoReader.EndSubItem(token301, reader);
                         list300.Add(tmp310);
                     } while (reader.TryReadFieldHeader(num300));
@@ -248,7 +248,7 @@ public sealed partial class GamePBSerializer : TypeModel {
         if (obj.GetType() != typeof(ST_KeyFrameEvent_PB)) {ThrowUnexpectedSubtype(typeof(ST_KeyFrameEvent_PB), obj.GetType());}
         // FrameID is always written, including zero, as an int64 varint.
         long tmp9 = obj.FrameID;
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt64(tmp9, writer);
         List<ST_KeyFrameAction_PB> tmp20 = obj.ActionList;
         if (tmp20 != null) {            
@@ -281,7 +281,7 @@ public sealed partial class GamePBSerializer : TypeModel {
                     do {
                         List<ST_KeyFrameAction_PB> list260 = field250;
                             SubItemToken token261 = ProtoReader.StartSubItem(reader);
-                            ST_KeyFrameAction_PB tmp270 = Read(null, reader);
+                            ST_KeyFrameAction_PB tmp270 = Read((ST_KeyFrameAction_PB)null, reader);
                             ProtoReader.EndSubItem(token261, reader);
                         list260.Add(tmp270);
                     } while (reader.TryReadFieldHeader(num260));
@@ -302,13 +302,13 @@ public sealed partial class GamePBSerializer : TypeModel {
     private static void Write(ST_ChestEntry_PB obj, ProtoWriter writer) {            
         if (obj.GetType() != typeof(ST_ChestEntry_PB)) {ThrowUnexpectedSubtype(typeof(ST_ChestEntry_PB), obj.GetType());}
         int tmp9 = obj.ChestType;
-        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp9, writer);
         int tmp20 = obj.RecvTime;
-        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp20, writer);
         int tmp30 = obj.Level;
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp30, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
@@ -360,25 +360,25 @@ public sealed partial class GamePBSerializer : TypeModel {
             ProtoWriter.EndSubItem(token21, writer);
         }
         int tmp30 = obj.Result;
-        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp30, writer);
         int tmp40 = obj.MyCrown;
-        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp40, writer);
         int tmp50 = obj.OppCrown;
-        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp50, writer);
         int tmp60 = obj.HonorChange;
-        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp60, writer);
         int tmp70 = obj.FightTime;
-        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp70, writer);
         int tmp80 = obj.ArenaLevel;
-        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp80, writer);
         int tmp90 = obj.RecordID;
-        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(tmp90, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }

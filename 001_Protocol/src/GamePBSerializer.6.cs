@@ -89,19 +89,19 @@ public sealed partial class GamePBSerializer : TypeModel{
 		// Fields 1 to 3 are always written, even when zero. Negative values go out as 10-byte
 		// varints, for example -1 takes 10 bytes while 300 takes 2 (0xAC 0x02).
 		int value = instance.TaskID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		int value2 = instance.TaskState;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		int value3 = instance.CurConditionCount;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value3, writer);
 		int num = instance.Parameter;
 		// Parameter is the only field omitted when it is 0. A reader merging into an existing
 		// object keeps that object's old Parameter, because an absent field is never assigned.
 		if (num != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num, writer);
 		}
 		// Appending last writes back unknown fields captured by Read after the known ones.
@@ -171,7 +171,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_PlayerProfile_PB), instance.GetType());
 		}
 		int value = instance.UID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		string name = instance.Name;
 		if (name != null) {
@@ -179,31 +179,31 @@ public sealed partial class GamePBSerializer : TypeModel{
 			ProtoWriter.WriteString(name, writer);
 		}
 		int value2 = instance.ArenaLevel;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		int value3 = instance.Honor;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value3, writer);
 		int value4 = instance.Level;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value4, writer);
 		int value5 = instance.WinCount;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value5, writer);
 		int value6 = instance.FavCard;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value6, writer);
 		int value7 = instance.ThreeCrownWin;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value7, writer);
 		int value8 = instance.OwnCard;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value8, writer);
 		int value9 = instance.HistoryMaxHonor;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value9, writer);
 		int value10 = instance.DonateCount;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value10, writer);
 		// Each card is its own length-delimited field 12. For example, the header byte is (12 <<
 		// 3) | 2 = 98, followed by the length and the card's bytes. A null list writes nothing,
@@ -226,13 +226,13 @@ public sealed partial class GamePBSerializer : TypeModel{
 			ProtoWriter.WriteString(allianceName, writer);
 		}
 		int value11 = instance.AlliancePosition;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value11, writer);
 		int value12 = instance.AllianceIcon;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value12, writer);
 		int value13 = instance.AllianceID;
-		ProtoWriter.WriteFieldHeader(16, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value13, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -427,13 +427,13 @@ public sealed partial class GamePBSerializer : TypeModel{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentPlayer_PB), instance.GetType());
 		}
 		int value = instance.UID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		int value2 = instance.CurHonorCount;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		int value3 = instance.PlayerLevel;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value3, writer);
 		string playerName = instance.PlayerName;
 		if (playerName != null) {
@@ -441,7 +441,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 			ProtoWriter.WriteString(playerName, writer);
 		}
 		int value4 = instance.AllianceID;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value4, writer);
 		string allianceName = instance.AllianceName;
 		if (allianceName != null) {
@@ -461,10 +461,10 @@ public sealed partial class GamePBSerializer : TypeModel{
 			}
 		}
 		int value5 = instance.ClientDelay;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value5, writer);
 		int value6 = instance.FavCard;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value6, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
@@ -600,7 +600,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ClanCommonInfo_PB), instance.GetType());
 		}
 		int value = instance.ClanID;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value, writer);
 		string name = instance.Name;
 		if (name != null) {
@@ -608,16 +608,16 @@ public sealed partial class GamePBSerializer : TypeModel{
 			ProtoWriter.WriteString(name, writer);
 		}
 		int value2 = instance.Honor;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value2, writer);
 		int value3 = instance.Current;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value3, writer);
 		int value4 = instance.Max;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value4, writer);
 		int value5 = instance.Tag;
-		ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(value5, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}

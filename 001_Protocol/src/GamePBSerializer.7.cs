@@ -407,4 +407,60 @@ public sealed partial class GamePBSerializer : TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)mail, writer);
 	}
+	private static ST_MailAssetEntry_PB Read(ST_MailAssetEntry_PB mail, ProtoReader reader) {
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0) {
+			if (mail == null) {
+				mail = new ST_MailAssetEntry_PB();
+				ProtoReader.NoteObject(mail, reader);
+			}
+			switch (field) {
+				case 1:
+					mail.MailID = reader.ReadInt32();
+					break;
+				case 2:
+					mail.SenderID = reader.ReadInt32();
+					break;
+				case 3:
+					string senderName = reader.ReadString();
+					if (senderName != null)
+						mail.SenderName = senderName;
+					break;
+				case 4:
+					mail.SendTime = reader.ReadInt32();
+					break;
+				case 5:
+					string title = reader.ReadString();
+					if (title != null)
+						mail.Title = title;
+					break;
+				case 6:
+					string content = reader.ReadString();
+					if (content != null)
+						mail.Content = content;
+					break;
+				case 7:
+					mail.MailType = reader.ReadInt32();
+					break;
+				case 8:
+					List<ST_Vector3Int_PB> accessories = mail.Accessory;
+					int accessoryField = reader.FieldNumber;
+					do {
+						SubItemToken token = ProtoReader.StartSubItem(reader);
+						ST_Vector3Int_PB accessory = Read((ST_Vector3Int_PB)null, reader);
+						ProtoReader.EndSubItem(token, reader);
+						accessories.Add(accessory);
+					} while (reader.TryReadFieldHeader(accessoryField));
+					break;
+				default:
+					reader.AppendExtensionData((IExtensible)mail);
+					break;
+			}
+		}
+		if (mail == null) {
+			mail = new ST_MailAssetEntry_PB();
+			ProtoReader.NoteObject(mail, reader);
+		}
+		return mail;
+	}
 }

@@ -14,6 +14,17 @@ using ProtoBuf.Meta;
 using System.Collections.Generic;
 using Protocol;
 public sealed partial class GamePBSerializer : TypeModel {
+	private static void Write(global::Protocol.MSG_B2C_EnterScene_PB instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(global::Protocol.MSG_B2C_EnterScene_PB)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_B2C_EnterScene_PB), instance.GetType());
+		bool result = instance.Result;
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+		ProtoWriter.WriteBoolean(result, dest);
+		int arenalevel = instance.Arenalevel;
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+		ProtoWriter.WriteInt32(arenalevel, dest);
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
 	/// <summary>
 	/// ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends the
 	/// loop. Field 1 is read as a bool and field 2 as an int32. The instance can be null on entry

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 
-namespace ProtoBuf
-{
+using ProtoBuf;
   public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
   {
     private static void Write(Protocol.MSG_C2S_SearchClan_PB obj, ProtoBuf.ProtoWriter writer)
@@ -813,4 +812,3 @@ namespace ProtoBuf
       ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
   }
-}
