@@ -189,6 +189,8 @@ public class JobTests
         refresh.ClanList.AddRange(new[] { 77, 80, 91 });
         Messages.RoundTrip(refresh);
         Messages.RoundTrip(new MSG_S2C_InvalidClan_PB { ClanID = 80 });
+        Messages.RoundTrip(new MSG_M2CL_AddNewPlayer_PB { UID = 10004, ClanID = 77 });
+        Messages.RoundTrip(new MSG_S2M_RemovePlayer_PB { UID = 10002, ClanID = 77 });
     }
 
     [Fact]
