@@ -10,34 +10,34 @@ public sealed partial class GamePBSerializer : TypeModel
   /// read. Integer fields are always written, even when zero. Null strings and a null CardList are
   /// left out entirely.
   /// </summary>
-  private static void Write(MSG_S2P_BeginBattle_PB a, ProtoWriter b)
+  private static void Write(MSG_S2P_BeginBattle_PB a, ProtoWriter dest)
   {
     // Only the exact type is accepted. A subclass could carry fields this method never writes, so
     // it throws rather than silently dropping them.
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2P_BeginBattle_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2P_BeginBattle_PB), a.GetType());
     int num1 = a.UID;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Int32 as a varint is sign-extended. A value of 300 takes 2 bytes, but -1 takes 10 bytes, so
     // negative values are costly on the wire.
-    ProtoWriter.WriteInt32(num1, b);
+    ProtoWriter.WriteInt32(num1, dest);
     int num2 = a.CurHonorCount;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num2, dest);
     int num3 = a.PlayerLevel;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num3, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num3, dest);
     string str1 = a.PlayerName;
     if (str1 != null)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.String, b);
-      ProtoWriter.WriteString(str1, b);
+      ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+      ProtoWriter.WriteString(str1, dest);
     }
     string str2 = a.AllianceName;
     if (str2 != null)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.String, b);
-      ProtoWriter.WriteString(str2, b);
+      ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
+      ProtoWriter.WriteString(str2, dest);
     }
     global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB> list = a.CardList;
     if (list != null)
@@ -50,43 +50,43 @@ public sealed partial class GamePBSerializer : TypeModel
           {
             // Each card gets its own field-6 header with a length prefix, one per element. An
             // empty list and a null list therefore produce the same bytes.
-            ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+            ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             // StartSubItem and EndSubItem must stay paired around the nested write. EndSubItem
             // fills in the length that the reader uses to know where the entry ends.
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)st_cardassetentry_pb, b);
-            Write(st_cardassetentry_pb, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)st_cardassetentry_pb, dest);
+            Write(st_cardassetentry_pb, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
           }
         }
       }
     }
     int num4 = a.ClientDelay;
-    ProtoWriter.WriteFieldHeader(7, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num4, b);
+    ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num4, dest);
     int num5 = a.CanGetBattleGold;
-    ProtoWriter.WriteFieldHeader(8, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num5, b);
+    ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num5, dest);
     int num6 = a.ArenaLevel;
-    ProtoWriter.WriteFieldHeader(9, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num6, b);
+    ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num6, dest);
     int num7 = a.AllianceID;
-    ProtoWriter.WriteFieldHeader(10, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num7, b);
+    ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num7, dest);
     int num8 = a.WinChestType;
-    ProtoWriter.WriteFieldHeader(11, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num8, b);
+    ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num8, dest);
     int num9 = a.MatchScore;
-    ProtoWriter.WriteFieldHeader(12, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num9, b);
+    ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num9, dest);
     int num10 = a.Mode;
-    ProtoWriter.WriteFieldHeader(13, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num10, b);
+    ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num10, dest);
     int num11 = a.Rank;
-    ProtoWriter.WriteFieldHeader(14, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num11, b);
+    ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num11, dest);
     // Unknown fields captured during a read are written back after the known ones, so data from a
     // newer peer survives a round trip.
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
   /// <summary>
@@ -94,32 +94,32 @@ public sealed partial class GamePBSerializer : TypeModel
   /// merged into: only the fields present on the wire overwrite its values. Fields can arrive in
   /// any order and may repeat, and the last value wins.
   /// </summary>
-  private static MSG_S2P_BeginBattle_PB Read(MSG_S2P_BeginBattle_PB a, ProtoReader b)
+  private static MSG_S2P_BeginBattle_PB Read(MSG_S2P_BeginBattle_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.UID = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.UID = source.ReadInt32();
           continue;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.CurHonorCount = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.CurHonorCount = source.ReadInt32();
           continue;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.PlayerLevel = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.PlayerLevel = source.ReadInt32();
           continue;
         case 4:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          string str1 = b.ReadString();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          string str1 = source.ReadString();
           // A string is assigned only when one was read, so a null result leaves the current value
           // in place.
           if (str1 != null)
@@ -130,8 +130,8 @@ public sealed partial class GamePBSerializer : TypeModel
           continue;
         case 5:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          string str2 = b.ReadString();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          string str2 = source.ReadString();
           if (str2 != null)
           {
             a.AllianceName = str2;
@@ -140,78 +140,78 @@ public sealed partial class GamePBSerializer : TypeModel
           continue;
         case 6:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
           global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB> list = a.CardList;
           if (list == null)
             list = new global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB>();
           // The field number is remembered so the loop below keeps consuming back-to-back field-6
           // entries. Entries that are not adjacent come back through this case on a later pass.
-          int num = b.FieldNumber;
+          int num = source.FieldNumber;
           do
           {
             global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB> obj = list;
             // Confines the nested read to this entry's length prefix. EndSubItem must follow even
             // when the entry is empty.
-            SubItemToken subItemToken = ProtoReader.StartSubItem(b);
-            ST_CardAssetEntry_PB st_cardassetentry_pb = Read((ST_CardAssetEntry_PB) null, b);
-            ProtoReader.EndSubItem(subItemToken, b);
+            SubItemToken subItemToken = ProtoReader.StartSubItem(source);
+            ST_CardAssetEntry_PB st_cardassetentry_pb = Read((ST_CardAssetEntry_PB) null, source);
+            ProtoReader.EndSubItem(subItemToken, source);
             obj.Add(st_cardassetentry_pb);
           }
-          while (b.TryReadFieldHeader(num));
+          while (source.TryReadFieldHeader(num));
           continue;
         case 7:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.ClientDelay = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.ClientDelay = source.ReadInt32();
           continue;
         case 8:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.CanGetBattleGold = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.CanGetBattleGold = source.ReadInt32();
           continue;
         case 9:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.ArenaLevel = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.ArenaLevel = source.ReadInt32();
           continue;
         case 10:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.AllianceID = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.AllianceID = source.ReadInt32();
           continue;
         case 11:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.WinChestType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.WinChestType = source.ReadInt32();
           continue;
         case 12:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.MatchScore = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.MatchScore = source.ReadInt32();
           continue;
         case 13:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.Mode = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.Mode = source.ReadInt32();
           continue;
         case 14:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
-          a.Rank = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
+          a.Rank = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
           // Unknown field numbers are stored on the object rather than skipped, so Write can emit
           // them again.
-          b.AppendExtensionData((IExtensible)a);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     // A message with no fields, such as a zero-length payload, still yields a fresh instance
     // rather than null.
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
     return a;
   }
 
@@ -219,43 +219,43 @@ public sealed partial class GamePBSerializer : TypeModel
   /// Writes a tip message. TipContent is omitted when null, and the three integer fields are always
   /// written.
   /// </summary>
-  private static void Write(MSG_S2C_Tip_PB a, ProtoWriter b)
+  private static void Write(MSG_S2C_Tip_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_Tip_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_Tip_PB), a.GetType());
     string str = a.TipContent;
     if (str != null)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-      ProtoWriter.WriteString(str, b);
+      ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+      ProtoWriter.WriteString(str, dest);
     }
     int num1 = a.TipType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num1, b);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num1, dest);
     int num2 = a.TipData1;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num2, dest);
     int num3 = a.TipData2;
-    ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num3, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
   /// <summary>
   /// Reads a tip message and merges it into the given instance when one is passed in. Fields absent
   /// from the wire keep their current values.
   /// </summary>
-  private static MSG_S2C_Tip_PB Read(MSG_S2C_Tip_PB a, ProtoReader b)
+  private static MSG_S2C_Tip_PB Read(MSG_S2C_Tip_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), b);
-          string str = b.ReadString();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
+          string str = source.ReadString();
           if (str != null)
           {
             a.TipContent = str;
@@ -264,68 +264,68 @@ public sealed partial class GamePBSerializer : TypeModel
           continue;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), b);
-          a.TipType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
+          a.TipType = source.ReadInt32();
           continue;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), b);
-          a.TipData1 = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
+          a.TipData1 = source.ReadInt32();
           continue;
         case 4:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), b);
-          a.TipData2 = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
+          a.TipData2 = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
     return a;
   }
 
   /// <summary>
   /// The client-to-server level-up request carries only the card type in field 1.
   /// </summary>
-  private static void Write(MSG_C2S_CardLevelUp_PB a, ProtoWriter b)
+  private static void Write(MSG_C2S_CardLevelUp_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2S_CardLevelUp_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_CardLevelUp_PB), a.GetType());
     int num = a.CardType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num, dest);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
   /// <summary>
   /// Any field other than 1 is kept as extension data, so a later write reproduces it.
   /// </summary>
-  private static MSG_C2S_CardLevelUp_PB Read(MSG_C2S_CardLevelUp_PB a, ProtoReader b)
+  private static MSG_C2S_CardLevelUp_PB Read(MSG_C2S_CardLevelUp_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardLevelUp_PB()), b);
-          a.CardType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardLevelUp_PB()), source);
+          a.CardType = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardLevelUp_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardLevelUp_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardLevelUp_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardLevelUp_PB()), source);
     return a;
   }
 
@@ -333,53 +333,53 @@ public sealed partial class GamePBSerializer : TypeModel
   /// The server reply reuses field 1 for the card type and adds FromLevel and ToLevel as fields 2
   /// and 3.
   /// </summary>
-  private static void Write(MSG_S2C_CardLevelUp_PB a, ProtoWriter b)
+  private static void Write(MSG_S2C_CardLevelUp_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_CardLevelUp_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_CardLevelUp_PB), a.GetType());
     int num1 = a.CardType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num1, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num1, dest);
     int num2 = a.FromLevel;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num2, dest);
     int num3 = a.ToLevel;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num3, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
-  private static MSG_S2C_CardLevelUp_PB Read(MSG_S2C_CardLevelUp_PB a, ProtoReader b)
+  private static MSG_S2C_CardLevelUp_PB Read(MSG_S2C_CardLevelUp_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), b);
-          a.CardType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), source);
+          a.CardType = source.ReadInt32();
           continue;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), b);
-          a.FromLevel = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), source);
+          a.FromLevel = source.ReadInt32();
           continue;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), b);
-          a.ToLevel = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), source);
+          a.ToLevel = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardLevelUp_PB()), source);
     return a;
   }
 
@@ -387,57 +387,57 @@ public sealed partial class GamePBSerializer : TypeModel
   /// Uses the same three-field layout as the server-side card-use message. Field numbers must stay
   /// aligned between the two if both sides are meant to interoperate.
   /// </summary>
-  private static void Write(MSG_C2S_CardUse_PB a, ProtoWriter b)
+  private static void Write(MSG_C2S_CardUse_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2S_CardUse_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_CardUse_PB), a.GetType());
     int num1 = a.BattleCardType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num1, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num1, dest);
     int num2 = a.OwnCardType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num2, dest);
     int num3 = a.BattleDeckIndex;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num3, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
   /// <summary>
   /// A missing field leaves that property at whatever the instance already held. For a new
   /// instance, that is its constructor value.
   /// </summary>
-  private static MSG_C2S_CardUse_PB Read(MSG_C2S_CardUse_PB a, ProtoReader b)
+  private static MSG_C2S_CardUse_PB Read(MSG_C2S_CardUse_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), b);
-          a.BattleCardType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), source);
+          a.BattleCardType = source.ReadInt32();
           continue;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), b);
-          a.OwnCardType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), source);
+          a.OwnCardType = source.ReadInt32();
           continue;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), b);
-          a.BattleDeckIndex = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), source);
+          a.BattleDeckIndex = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2S_CardUse_PB()), source);
     return a;
   }
 
@@ -445,98 +445,98 @@ public sealed partial class GamePBSerializer : TypeModel
   /// Shares field numbers 1 to 3 with MSG_C2S_CardUse_PB, so the two messages are indistinguishable
   /// on the wire. Only the calling context tells them apart.
   /// </summary>
-  private static void Write(MSG_S2C_CardUse_PB a, ProtoWriter b)
+  private static void Write(MSG_S2C_CardUse_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_CardUse_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_CardUse_PB), a.GetType());
     int num1 = a.BattleCardType;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num1, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num1, dest);
     int num2 = a.OwnCardType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num2, dest);
     int num3 = a.BattleDeckIndex;
-    ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num3, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
-  private static MSG_S2C_CardUse_PB Read(MSG_S2C_CardUse_PB a, ProtoReader b)
+  private static MSG_S2C_CardUse_PB Read(MSG_S2C_CardUse_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), b);
-          a.BattleCardType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), source);
+          a.BattleCardType = source.ReadInt32();
           continue;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), b);
-          a.OwnCardType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), source);
+          a.OwnCardType = source.ReadInt32();
           continue;
         case 3:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), b);
-          a.BattleDeckIndex = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), source);
+          a.BattleDeckIndex = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_CardUse_PB()), source);
     return a;
   }
 
   /// <summary>
   /// Field 1 is the tower owner and field 2 is the tower type, both written unconditionally.
   /// </summary>
-  private static void Write(MSG_C2B_BattleTowerDown_PB a, ProtoWriter b)
+  private static void Write(MSG_C2B_BattleTowerDown_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB), a.GetType());
     int num1 = a.TowerOwner;
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num1, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num1, dest);
     int num2 = a.TowerType;
-    ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-    ProtoWriter.WriteInt32(num2, b);
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
+    ProtoWriter.WriteInt32(num2, dest);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
-  private static MSG_C2B_BattleTowerDown_PB Read(MSG_C2B_BattleTowerDown_PB a, ProtoReader b)
+  private static MSG_C2B_BattleTowerDown_PB Read(MSG_C2B_BattleTowerDown_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), b);
-          a.TowerOwner = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), source);
+          a.TowerOwner = source.ReadInt32();
           continue;
         case 2:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), b);
-          a.TowerType = b.ReadInt32();
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), source);
+          a.TowerType = source.ReadInt32();
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_C2B_BattleTowerDown_PB()), source);
     return a;
   }
 
@@ -544,7 +544,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// The chest inventory is a single repeated field 1 of nested entries. An empty list writes no
   /// bytes for it, the same as a null list.
   /// </summary>
-  private static void Write(MSG_S2C_ChestAsset_PB a, ProtoWriter b)
+  private static void Write(MSG_S2C_ChestAsset_PB a, ProtoWriter dest)
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_ChestAsset_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_ChestAsset_PB), a.GetType());
@@ -559,54 +559,54 @@ public sealed partial class GamePBSerializer : TypeModel
           {
             // Each chest entry is written as its own length-delimited field 1, not as a packed
             // block.
-            ProtoWriter.WriteFieldHeader(1, WireType.String, b);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)st_chestentry_pb, b);
-            Write(st_chestentry_pb, b);
-            ProtoWriter.EndSubItem(subItemToken, b);
+            ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)st_chestentry_pb, dest);
+            Write(st_chestentry_pb, dest);
+            ProtoWriter.EndSubItem(subItemToken, dest);
           }
         }
       }
     }
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
-  private static MSG_S2C_ChestAsset_PB Read(MSG_S2C_ChestAsset_PB a, ProtoReader b)
+  private static MSG_S2C_ChestAsset_PB Read(MSG_S2C_ChestAsset_PB a, ProtoReader source)
   {
     int field;
-    while ((field = b.ReadFieldHeader()) > 0)
+    while ((field = source.ReadFieldHeader()) > 0)
     {
       switch (field)
       {
         case 1:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_ChestAsset_PB()), b);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_ChestAsset_PB()), source);
           global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB> list = a.ChestList;
           if (list == null)
             list = new global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB>();
           // Adjacent field-1 entries are read in one pass. Entries split up by other fields are
           // handled when this case is hit again.
-          int num = b.FieldNumber;
+          int num = source.FieldNumber;
           do
           {
             global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB> obj = list;
-            SubItemToken subItemToken = ProtoReader.StartSubItem(b);
+            SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             // A null instance is passed in, so each chest entry is created new by its own Read.
-            ST_ChestEntry_PB st_chestentry_pb = Read((ST_ChestEntry_PB) null, b);
-            ProtoReader.EndSubItem(subItemToken, b);
+            ST_ChestEntry_PB st_chestentry_pb = Read((ST_ChestEntry_PB) null, source);
+            ProtoReader.EndSubItem(subItemToken, source);
             obj.Add(st_chestentry_pb);
           }
-          while (b.TryReadFieldHeader(num));
+          while (source.TryReadFieldHeader(num));
           continue;
         default:
           if (a == null)
-            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_ChestAsset_PB()), b);
-          b.AppendExtensionData((IExtensible)a);
+            ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_ChestAsset_PB()), source);
+          source.AppendExtensionData((IExtensible)a);
           continue;
       }
     }
     // An empty message still produces an instance with no chests read.
     if (a == null)
-      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_ChestAsset_PB()), b);
+      ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_ChestAsset_PB()), source);
     return a;
   }
 }
