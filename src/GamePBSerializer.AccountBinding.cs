@@ -11,42 +11,37 @@ private static void Write(Protocol.MSG_A2C_QuickRegister_PB a, ProtoBuf.ProtoWri
 			// Fields are written in ascending number order. Fixed32 always takes four bytes after
 			// the tag, so ResultCode 1 costs one tag byte (0x0D, from (1 << 3) | 5) plus four
 			// bytes.
-			uint value = a.ResultCode;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
+													ProtoBuf.ProtoWriter.WriteUInt32(a.ResultCode, dest);
 			// A null key writes nothing, and the reader then keeps whatever SessionKey the target
 			// already holds. An empty array still writes a header and a zero length.
-			byte[] value2 = a.SessionKey;
-			if (value2 != null)
+			byte[] sessionKey = a.SessionKey;
+			if (sessionKey != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteBytes(value2, dest);
+												ProtoBuf.ProtoWriter.WriteBytes(sessionKey, dest);
 			}
 			// Variant int32 values are varints. Small non-negative values take one byte, but a
 			// negative value is sign-extended and takes ten bytes.
-			int value3 = a.AccountType;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-													ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
-			int value4 = a.AccountState;
+													ProtoBuf.ProtoWriter.WriteInt32(a.AccountType, dest);
 													ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-													ProtoBuf.ProtoWriter.WriteInt32(value4, dest);
-			int value5 = a.SafecodeState;
+													ProtoBuf.ProtoWriter.WriteInt32(a.AccountState, dest);
 													ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-													ProtoBuf.ProtoWriter.WriteInt32(value5, dest);
-			uint value6 = a.UserID;
+													ProtoBuf.ProtoWriter.WriteInt32(a.SafecodeState, dest);
 													ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value6, dest);
-			string value7 = a.UserName;
-			if (value7 != null)
+													ProtoBuf.ProtoWriter.WriteUInt32(a.UserID, dest);
+			string userName = a.UserName;
+			if (userName != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value7, dest);
+												ProtoBuf.ProtoWriter.WriteString(userName, dest);
 			}
-			string value8 = a.Password;
-			if (value8 != null)
+			string password = a.Password;
+			if (password != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value8, dest);
+												ProtoBuf.ProtoWriter.WriteString(password, dest);
 			}
 						// Unknown fields that were captured while reading are written back after
 						// the known ones, so a message can pass through without losing them.
@@ -74,14 +69,13 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_QuickReg
 					continue;
 				case 2:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_QuickRegister_PB(), source); }
-					byte[] obj2 = a.SessionKey;
 					// AppendBytes joins the new bytes onto any existing array, so if field 2
 					// appears twice the two payloads are concatenated rather than the second
 					// replacing the first.
-					byte[] obj3 = ProtoBuf.ProtoReader.AppendBytes(obj2, source);
-					if (obj3 != null)
+					byte[] sessionKey = ProtoBuf.ProtoReader.AppendBytes(a.SessionKey, source);
+					if (sessionKey != null)
 					{
-						a.SessionKey = obj3;
+						a.SessionKey = sessionKey;
 					}
 					continue;
 				case 3:
@@ -103,18 +97,18 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_QuickReg
 				case 7:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_QuickRegister_PB(), source); }
 					// A null result leaves UserName unchanged, so an earlier value survives.
-					string obj5 = source.ReadString();
-					if (obj5 != null)
+					string userName = source.ReadString();
+					if (userName != null)
 					{
-						a.UserName = obj5;
+						a.UserName = userName;
 					}
 					continue;
 				case 8:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_QuickRegister_PB(), source); }
-					string obj7 = source.ReadString();
-					if (obj7 != null)
+					string password = source.ReadString();
+					if (password != null)
 					{
-						a.Password = obj7;
+						a.Password = password;
 					}
 					continue;
 #pragma warning restore 0612
@@ -136,17 +130,15 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_QuickReg
 private static void Write(Protocol.MSG_C2A_ThirdPartyLogin_PB a, ProtoBuf.ProtoWriter dest)
 		{
 			if (a.GetType() != typeof(Protocol.MSG_C2A_ThirdPartyLogin_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2A_ThirdPartyLogin_PB), a.GetType());
-			uint value = a.TPID;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
-			uint value2 = a.Version;
+													ProtoBuf.ProtoWriter.WriteUInt32(a.TPID, dest);
 													ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value2, dest);
-			string value3 = a.Parameter;
-			if (value3 != null)
+													ProtoBuf.ProtoWriter.WriteUInt32(a.Version, dest);
+			string parameter = a.Parameter;
+			if (parameter != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value3, dest);
+												ProtoBuf.ProtoWriter.WriteString(parameter, dest);
 			}
 						ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 		
@@ -170,10 +162,10 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_ThirdPar
 					continue;
 				case 3:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_ThirdPartyLogin_PB(), source); }
-					string obj3 = source.ReadString();
-					if (obj3 != null)
+					string parameter = source.ReadString();
+					if (parameter != null)
 					{
-						a.Parameter = obj3;
+						a.Parameter = parameter;
 					}
 					continue;
 #pragma warning restore 0612
@@ -191,29 +183,29 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_ThirdPar
 private static void Write(Protocol.MSG_C2A_BindAccount_PB a, ProtoBuf.ProtoWriter dest)
 		{
 			if (a.GetType() != typeof(Protocol.MSG_C2A_BindAccount_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2A_BindAccount_PB), a.GetType());
-			string value = a.UserName;
-			if (value != null)
+			string userName = a.UserName;
+			if (userName != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value, dest);
+												ProtoBuf.ProtoWriter.WriteString(userName, dest);
 			}
-			string value2 = a.Password;
-			if (value2 != null)
+			string password = a.Password;
+			if (password != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value2, dest);
+												ProtoBuf.ProtoWriter.WriteString(password, dest);
 			}
-			string value3 = a.NewUserName;
-			if (value3 != null)
+			string newUserName = a.NewUserName;
+			if (newUserName != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value3, dest);
+												ProtoBuf.ProtoWriter.WriteString(newUserName, dest);
 			}
-			string value4 = a.NewPassword;
-			if (value4 != null)
+			string newPassword = a.NewPassword;
+			if (newPassword != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value4, dest);
+												ProtoBuf.ProtoWriter.WriteString(newPassword, dest);
 			}
 						ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 		
@@ -229,34 +221,34 @@ private static Protocol.MSG_C2A_BindAccount_PB Read(Protocol.MSG_C2A_BindAccount
 #pragma warning disable 0612
 				case 1:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_BindAccount_PB(), source); }
-					string obj3 = source.ReadString();
-					if(obj3 != null)
+					string userName = source.ReadString();
+					if(userName != null)
 					{
-						a.UserName = obj3;
+						a.UserName = userName;
 					}
 					continue;
 				case 2:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_BindAccount_PB(), source); }
-					string obj5 = source.ReadString();
-					if(obj5 != null)
+					string password = source.ReadString();
+					if(password != null)
 					{
-						a.Password = obj5;
+						a.Password = password;
 					}
 					continue;
 				case 3:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_BindAccount_PB(), source); }
-					string obj7 = source.ReadString();
-					if(obj7 != null)
+					string newUserName = source.ReadString();
+					if(newUserName != null)
 					{
-						a.NewUserName = obj7;
+						a.NewUserName = newUserName;
 					}
 					continue;
 				case 4:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_BindAccount_PB(), source); }
-					string obj9 = source.ReadString();
-					if(obj9 != null)
+					string newPassword = source.ReadString();
+					if(newPassword != null)
 					{
-						a.NewPassword = obj9;
+						a.NewPassword = newPassword;
 					}
 					continue;
 #pragma warning restore 0612
@@ -270,18 +262,16 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_C2A_BindAcco
 private static void Write(Protocol.MSG_A2C_BindAccount_PB a, ProtoBuf.ProtoWriter dest)
 		{
 			if (a.GetType() != typeof(Protocol.MSG_A2C_BindAccount_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_A2C_BindAccount_PB), a.GetType());
-			uint value = a.ResultCode;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
-			byte[] value2 = a.SessionKey;
-			if (value2 != null)
+													ProtoBuf.ProtoWriter.WriteUInt32(a.ResultCode, dest);
+			byte[] sessionKey = a.SessionKey;
+			if (sessionKey != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteBytes(value2, dest);
+												ProtoBuf.ProtoWriter.WriteBytes(sessionKey, dest);
 			}
-			int value3 = a.AccountState;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-													ProtoBuf.ProtoWriter.WriteInt32(value3, dest);
+													ProtoBuf.ProtoWriter.WriteInt32(a.AccountState, dest);
 						ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 		
 }
@@ -300,11 +290,10 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_BindAcco
 					continue;
 				case 2:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_BindAccount_PB(), source); }
-					byte[] obj2 = a.SessionKey;
-					byte[] obj3 = ProtoBuf.ProtoReader.AppendBytes(obj2, source);
-					if(obj3 != null)
+					byte[] sessionKey = ProtoBuf.ProtoReader.AppendBytes(a.SessionKey, source);
+					if(sessionKey != null)
 					{
-						a.SessionKey = obj3;
+						a.SessionKey = sessionKey;
 					}
 					continue;
 				case 3:
@@ -326,9 +315,8 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.MSG_A2C_BindAcco
 private static void Write(Protocol.MSG_SessionType_PB a, ProtoBuf.ProtoWriter dest)
 		{
 			if (a.GetType() != typeof(Protocol.MSG_SessionType_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_SessionType_PB), a.GetType());
-			uint value = a.SessionType;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
+													ProtoBuf.ProtoWriter.WriteUInt32(a.SessionType, dest);
 						ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 		
 }
@@ -358,9 +346,8 @@ private static void Write(Protocol.ST_ServerList_PB a, ProtoBuf.ProtoWriter dest
 			if (a.GetType() != typeof(Protocol.ST_ServerList_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ServerList_PB), a.GetType());
 			// ServerSize is written exactly as stored. It is not computed from EntryList, so the
 			// two can disagree.
-			int value = a.ServerSize;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-													ProtoBuf.ProtoWriter.WriteInt32(value, dest);
+													ProtoBuf.ProtoWriter.WriteInt32(a.ServerSize, dest);
 			// A null list writes nothing. Each entry becomes its own field 2 record, so order on
 			// the wire follows list order.
 			System.Collections.Generic.List<Protocol.ST_ServerInfo_PB> list = a.EntryList;
@@ -391,9 +378,8 @@ private static void Write(Protocol.ST_ServerList_PB a, ProtoBuf.ProtoWriter dest
 			}
 			// RecommendServerID follows the entries, so it is written after every server in the
 			// list.
-			uint value2 = a.RecommendServerID;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value2, dest);
+													ProtoBuf.ProtoWriter.WriteUInt32(a.RecommendServerID, dest);
 						ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 		
 }
@@ -421,7 +407,7 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerList_PB
 }
 					// The field number is remembered so the loop can keep reading while the next
 					// header is the same field. Each entry read adds one item.
-					int num2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 do
 					{
 						// Passing null makes the nested Read create a fresh ST_ServerInfo_PB for
@@ -431,7 +417,7 @@ do
 						ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(item);
 					}
-					while(source.TryReadFieldHeader(num2));
+					while(source.TryReadFieldHeader(fieldNumber));
 					continue;
 				case 3:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerList_PB(), source); }
@@ -452,70 +438,66 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerList_PB
 private static void Write(Protocol.ST_ServerInfo_PB a, ProtoBuf.ProtoWriter dest)
 		{
 			if (a.GetType() != typeof(Protocol.ST_ServerInfo_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ServerInfo_PB), a.GetType());
-			uint value = a.ServerId;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value, dest);
-			string value2 = a.ServerName;
-			if (value2 != null)
+													ProtoBuf.ProtoWriter.WriteUInt32(a.ServerId, dest);
+			string serverName = a.ServerName;
+			if (serverName != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value2, dest);
+												ProtoBuf.ProtoWriter.WriteString(serverName, dest);
 			}
-			string value3 = a.ServerIp1;
-			if (value3 != null)
+			string serverIp1 = a.ServerIp1;
+			if (serverIp1 != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value3, dest);
+												ProtoBuf.ProtoWriter.WriteString(serverIp1, dest);
 			}
-			string value4 = a.ServerIp2;
-			if (value4 != null)
+			string serverIp2 = a.ServerIp2;
+			if (serverIp2 != null)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value4, dest);
+												ProtoBuf.ProtoWriter.WriteString(serverIp2, dest);
 			}
-			uint value5 = a.ServerState;
 													ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value5, dest);
-			uint value6 = a.ServerPort;
+													ProtoBuf.ProtoWriter.WriteUInt32(a.ServerState, dest);
 													ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value6, dest);
-			uint value7 = a.ServerTag;
+													ProtoBuf.ProtoWriter.WriteUInt32(a.ServerPort, dest);
 													ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Fixed32, dest);
-													ProtoBuf.ProtoWriter.WriteUInt32(value7, dest);
-			string value8 = a.DB3BuildVer;
-			if (value8 != null)
+													ProtoBuf.ProtoWriter.WriteUInt32(a.ServerTag, dest);
+			string dB3BuildVer = a.DB3BuildVer;
+			if (dB3BuildVer != null)
 			{
 				// An empty string is treated as absent. Because of that, a reader sees a null here
 				// and an empty string the same way: the field is missing.
-				if (!(value8 == ""))
+				if (!(dB3BuildVer == ""))
 				{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value8, dest);
+												ProtoBuf.ProtoWriter.WriteString(dB3BuildVer, dest);
 				}
 			}
-			string value9 = a.GSBuildVer;
-			if (value9 != null)
+			string gsBuildVer = a.GSBuildVer;
+			if (gsBuildVer != null)
 			{
-				if (!(value9 == ""))
+				if (!(gsBuildVer == ""))
 				{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.String, dest);
-												ProtoBuf.ProtoWriter.WriteString(value9, dest);
+												ProtoBuf.ProtoWriter.WriteString(gsBuildVer, dest);
 				}
 			}
 			// Zero is not written, so a receiver that sees field 10 missing keeps its own default
 			// for OpenTime.
-			uint value10 = a.OpenTime;
-			if (value10 != 0)
+			uint openTime = a.OpenTime;
+			if (openTime != 0)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Fixed32, dest);
-												ProtoBuf.ProtoWriter.WriteUInt32(value10, dest);
+												ProtoBuf.ProtoWriter.WriteUInt32(openTime, dest);
 			}
 			// Zero is not written for BeginUID either.
-			uint value11 = a.BeginUID;
-			if (value11 != 0)
+			uint beginUID = a.BeginUID;
+			if (beginUID != 0)
 			{
 												ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Fixed32, dest);
-												ProtoBuf.ProtoWriter.WriteUInt32(value11, dest);
+												ProtoBuf.ProtoWriter.WriteUInt32(beginUID, dest);
 			}
 						ProtoBuf.ProtoWriter.AppendExtensionData(a, dest);
 		
@@ -539,26 +521,26 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB
 					continue;
 				case 2:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB(), source); }
-					string obj3 = source.ReadString();
-					if(obj3 != null)
+					string serverName = source.ReadString();
+					if(serverName != null)
 					{
-						a.ServerName = obj3;
+						a.ServerName = serverName;
 					}
 					continue;
 				case 3:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB(), source); }
-					string obj5 = source.ReadString();
-					if(obj5 != null)
+					string serverIp1 = source.ReadString();
+					if(serverIp1 != null)
 					{
-						a.ServerIp1 = obj5;
+						a.ServerIp1 = serverIp1;
 					}
 					continue;
 				case 4:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB(), source); }
-					string obj7 = source.ReadString();
-					if(obj7 != null)
+					string serverIp2 = source.ReadString();
+					if(serverIp2 != null)
 					{
-						a.ServerIp2 = obj7;
+						a.ServerIp2 = serverIp2;
 					}
 					continue;
 				case 5:
@@ -575,18 +557,18 @@ if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB
 					continue;
 				case 8:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB(), source); }
-					string obj9 = source.ReadString();
-					if(obj9 != null)
+					string dB3BuildVer = source.ReadString();
+					if(dB3BuildVer != null)
 					{
-						a.DB3BuildVer = obj9;
+						a.DB3BuildVer = dB3BuildVer;
 					}
 					continue;
 				case 9:
 if(a == null) {ProtoBuf.ProtoReader.NoteObject(a = new Protocol.ST_ServerInfo_PB(), source); }
-					string obj11 = source.ReadString();
-					if(obj11 != null)
+					string gsBuildVer = source.ReadString();
+					if(gsBuildVer != null)
 					{
-						a.GSBuildVer = obj11;
+						a.GSBuildVer = gsBuildVer;
 					}
 					continue;
 				case 10:

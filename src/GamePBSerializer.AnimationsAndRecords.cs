@@ -94,11 +94,10 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_AddGoldAnimation_PB), msg.GetType());
 		  }
-		  int value = msg.AddCount;
 		  // Field 1 with the varint wire type gives the tag byte (1 << 3) | 0 = 0x08. An AddCount
 		  // of 300 then follows as AC 02, while a negative count is sign-extended to ten bytes.
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
+		  ProtoWriter.WriteInt32(msg.AddCount, dest);
 		  // Extension data goes last, after the known fields, so unknown fields read earlier are
 		  // re-emitted verbatim.
 		  ProtoWriter.AppendExtensionData(msg, dest);
@@ -154,9 +153,8 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_AddExpAnimation_PB), msg.GetType());
 		  }
-		  int value = msg.AddCount;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
+		  ProtoWriter.WriteInt32(msg.AddCount, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
 
@@ -210,12 +208,10 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_PlayerUpgradeAnimation_PB), msg.GetType());
 		  }
-		  int value = msg.OldLevel;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
-		  int value2 = msg.NewLevel;
+		  ProtoWriter.WriteInt32(msg.OldLevel, dest);
 		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value2, dest);
+		  ProtoWriter.WriteInt32(msg.NewLevel, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
 
@@ -278,9 +274,8 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_OpenChest_PB), msg.GetType());
 		  }
-		  int value = msg.ChestType;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
+		  ProtoWriter.WriteInt32(msg.ChestType, dest);
 		  List<ST_OpenChestEntry_PB> items = msg.Items;
 		  if (items != null)
 		  {
@@ -384,9 +379,8 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_M2R_BattleRecord_PB), msg.GetType());
 		  }
-		  int value = msg.ServerID;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
+		  ProtoWriter.WriteInt32(msg.ServerID, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
 
@@ -439,9 +433,8 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_R2M_BattleRecord_PB), msg.GetType());
 		  }
-		  int value = msg.ServerID;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
+		  ProtoWriter.WriteInt32(msg.ServerID, dest);
 		  List<ST_Record_PB> list = msg.List;
 		  if (list != null)
 		  {
@@ -613,12 +606,10 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_PlayRecord_PB), msg.GetType());
 		  }
-		  int value = msg.RecordID;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
-		  int value2 = msg.UID;
+		  ProtoWriter.WriteInt32(msg.RecordID, dest);
 		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value2, dest);
+		  ProtoWriter.WriteInt32(msg.UID, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
 
@@ -680,15 +671,12 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_PlayFriendBattleRecord_PB), msg.GetType());
 		  }
-		  int value = msg.RecordID;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
-		  int value2 = msg.UID;
+		  ProtoWriter.WriteInt32(msg.RecordID, dest);
 		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value2, dest);
-		  int value3 = msg.ClanID;
+		  ProtoWriter.WriteInt32(msg.UID, dest);
 		  ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value3, dest);
+		  ProtoWriter.WriteInt32(msg.ClanID, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
 
@@ -761,15 +749,12 @@
 		  {
 			  TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_PlayRecord_PB), msg.GetType());
 		  }
-		  int value = msg.RecordID;
 		  ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value, dest);
-		  int value2 = msg.KeyFrameStep;
+		  ProtoWriter.WriteInt32(msg.RecordID, dest);
 		  ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value2, dest);
-		  int value3 = msg.RandomSeed;
+		  ProtoWriter.WriteInt32(msg.KeyFrameStep, dest);
 		  ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value3, dest);
+		  ProtoWriter.WriteInt32(msg.RandomSeed, dest);
 		  List<ST_KeyFrameEvent_PB> eventList = msg.EventList;
 		  if (eventList != null)
 		  {
@@ -791,9 +776,8 @@
 		  }
 		  // The UID is written even when the event list is null, so field 5 is always present
 		  // after any events.
-		  int value5 = msg.UID;
 		  ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		  ProtoWriter.WriteInt32(value5, dest);
+		  ProtoWriter.WriteInt32(msg.UID, dest);
 		  ProtoWriter.AppendExtensionData(msg, dest);
 	  }
 

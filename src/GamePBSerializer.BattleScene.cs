@@ -133,11 +133,11 @@ public sealed partial class GamePBSerializer : TypeModel {
 				var podEx_instance = instance;
 				var podEx_value = instance.Position;
 				SubItemToken sitoken = ProtoReader.StartSubItem(source);
-				var value = Read(podEx_value, source);
+				var position = Read(podEx_value, source);
 				ProtoReader.EndSubItem(sitoken, source);
 				// The value is assigned only when the nested Read returned an object. Otherwise
 				// the previous Position is kept.
-				if (value != null) podEx_instance.Position = value;
+				if (position != null) podEx_instance.Position = position;
 				break;
 			default:
 				if (instance == null) {

@@ -16,28 +16,25 @@ public sealed partial class GamePBSerializer : TypeModel
     // it throws rather than silently dropping them.
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2P_BeginBattle_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2P_BeginBattle_PB), a.GetType());
-    int num1 = a.UID;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Int32 as a varint is sign-extended. A value of 300 takes 2 bytes, but -1 takes 10 bytes, so
     // negative values are costly on the wire.
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = a.CurHonorCount;
+    ProtoWriter.WriteInt32(a.UID, dest);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = a.PlayerLevel;
+    ProtoWriter.WriteInt32(a.CurHonorCount, dest);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
-    string str1 = a.PlayerName;
-    if (str1 != null)
+    ProtoWriter.WriteInt32(a.PlayerLevel, dest);
+    string playerName = a.PlayerName;
+    if (playerName != null)
     {
       ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-      ProtoWriter.WriteString(str1, dest);
+      ProtoWriter.WriteString(playerName, dest);
     }
-    string str2 = a.AllianceName;
-    if (str2 != null)
+    string allianceName = a.AllianceName;
+    if (allianceName != null)
     {
       ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-      ProtoWriter.WriteString(str2, dest);
+      ProtoWriter.WriteString(allianceName, dest);
     }
     global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB> list = a.CardList;
     if (list != null)
@@ -60,30 +57,22 @@ public sealed partial class GamePBSerializer : TypeModel
         }
       }
     }
-    int num4 = a.ClientDelay;
     ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num4, dest);
-    int num5 = a.CanGetBattleGold;
+    ProtoWriter.WriteInt32(a.ClientDelay, dest);
     ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num5, dest);
-    int num6 = a.ArenaLevel;
+    ProtoWriter.WriteInt32(a.CanGetBattleGold, dest);
     ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num6, dest);
-    int num7 = a.AllianceID;
+    ProtoWriter.WriteInt32(a.ArenaLevel, dest);
     ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num7, dest);
-    int num8 = a.WinChestType;
+    ProtoWriter.WriteInt32(a.AllianceID, dest);
     ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num8, dest);
-    int num9 = a.MatchScore;
+    ProtoWriter.WriteInt32(a.WinChestType, dest);
     ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num9, dest);
-    int num10 = a.Mode;
+    ProtoWriter.WriteInt32(a.MatchScore, dest);
     ProtoWriter.WriteFieldHeader(13, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num10, dest);
-    int num11 = a.Rank;
+    ProtoWriter.WriteInt32(a.Mode, dest);
     ProtoWriter.WriteFieldHeader(14, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num11, dest);
+    ProtoWriter.WriteInt32(a.Rank, dest);
     // Unknown fields captured during a read are written back after the known ones, so data from a
     // newer peer survives a round trip.
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
@@ -119,22 +108,22 @@ public sealed partial class GamePBSerializer : TypeModel
         case 4:
           if (a == null)
             ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
-          string str1 = source.ReadString();
+          string playerName = source.ReadString();
           // A string is assigned only when one was read, so a null result leaves the current value
           // in place.
-          if (str1 != null)
+          if (playerName != null)
           {
-            a.PlayerName = str1;
+            a.PlayerName = playerName;
             continue;
           }
           continue;
         case 5:
           if (a == null)
             ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2P_BeginBattle_PB()), source);
-          string str2 = source.ReadString();
-          if (str2 != null)
+          string allianceName = source.ReadString();
+          if (allianceName != null)
           {
-            a.AllianceName = str2;
+            a.AllianceName = allianceName;
             continue;
           }
           continue;
@@ -146,7 +135,7 @@ public sealed partial class GamePBSerializer : TypeModel
             list = new global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB>();
           // The field number is remembered so the loop below keeps consuming back-to-back field-6
           // entries. Entries that are not adjacent come back through this case on a later pass.
-          int num = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do
           {
             global::System.Collections.Generic.List<global::Protocol.ST_CardAssetEntry_PB> obj = list;
@@ -157,7 +146,7 @@ public sealed partial class GamePBSerializer : TypeModel
             ProtoReader.EndSubItem(subItemToken, source);
             obj.Add(st_cardassetentry_pb);
           }
-          while (source.TryReadFieldHeader(num));
+          while (source.TryReadFieldHeader(fieldNumber));
           continue;
         case 7:
           if (a == null)
@@ -223,21 +212,18 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_Tip_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_Tip_PB), a.GetType());
-    string str = a.TipContent;
-    if (str != null)
+    string tipContent = a.TipContent;
+    if (tipContent != null)
     {
       ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-      ProtoWriter.WriteString(str, dest);
+      ProtoWriter.WriteString(tipContent, dest);
     }
-    int num1 = a.TipType;
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = a.TipData1;
+    ProtoWriter.WriteInt32(a.TipType, dest);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = a.TipData2;
+    ProtoWriter.WriteInt32(a.TipData1, dest);
     ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.WriteInt32(a.TipData2, dest);
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
@@ -255,10 +241,10 @@ public sealed partial class GamePBSerializer : TypeModel
         case 1:
           if (a == null)
             ProtoReader.NoteObject((object)(a = new global::Protocol.MSG_S2C_Tip_PB()), source);
-          string str = source.ReadString();
-          if (str != null)
+          string tipContent = source.ReadString();
+          if (tipContent != null)
           {
-            a.TipContent = str;
+            a.TipContent = tipContent;
             continue;
           }
           continue;
@@ -296,9 +282,8 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2S_CardLevelUp_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_CardLevelUp_PB), a.GetType());
-    int num = a.CardType;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num, dest);
+    ProtoWriter.WriteInt32(a.CardType, dest);
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
@@ -337,15 +322,12 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_CardLevelUp_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_CardLevelUp_PB), a.GetType());
-    int num1 = a.CardType;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = a.FromLevel;
+    ProtoWriter.WriteInt32(a.CardType, dest);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = a.ToLevel;
+    ProtoWriter.WriteInt32(a.FromLevel, dest);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.WriteInt32(a.ToLevel, dest);
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
@@ -391,15 +373,12 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2S_CardUse_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_CardUse_PB), a.GetType());
-    int num1 = a.BattleCardType;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = a.OwnCardType;
+    ProtoWriter.WriteInt32(a.BattleCardType, dest);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = a.BattleDeckIndex;
+    ProtoWriter.WriteInt32(a.OwnCardType, dest);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.WriteInt32(a.BattleDeckIndex, dest);
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
@@ -449,15 +428,12 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_CardUse_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_CardUse_PB), a.GetType());
-    int num1 = a.BattleCardType;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = a.OwnCardType;
+    ProtoWriter.WriteInt32(a.BattleCardType, dest);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
-    int num3 = a.BattleDeckIndex;
+    ProtoWriter.WriteInt32(a.OwnCardType, dest);
     ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num3, dest);
+    ProtoWriter.WriteInt32(a.BattleDeckIndex, dest);
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
@@ -502,12 +478,10 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB), a.GetType());
-    int num1 = a.TowerOwner;
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num1, dest);
-    int num2 = a.TowerType;
+    ProtoWriter.WriteInt32(a.TowerOwner, dest);
     ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-    ProtoWriter.WriteInt32(num2, dest);
+    ProtoWriter.WriteInt32(a.TowerType, dest);
     ProtoWriter.AppendExtensionData((IExtensible) a, dest);
   }
 
@@ -585,7 +559,7 @@ public sealed partial class GamePBSerializer : TypeModel
             list = new global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB>();
           // Adjacent field-1 entries are read in one pass. Entries split up by other fields are
           // handled when this case is hit again.
-          int num = source.FieldNumber;
+          int fieldNumber = source.FieldNumber;
           do
           {
             global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB> obj = list;
@@ -595,7 +569,7 @@ public sealed partial class GamePBSerializer : TypeModel
             ProtoReader.EndSubItem(subItemToken, source);
             obj.Add(st_chestentry_pb);
           }
-          while (source.TryReadFieldHeader(num));
+          while (source.TryReadFieldHeader(fieldNumber));
           continue;
         default:
           if (a == null)

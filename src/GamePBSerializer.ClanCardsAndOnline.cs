@@ -97,14 +97,12 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_ClanCardContribute_PB), type);
 		}
-		int num = instance.EventID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Int32 values go out as varints; a negative value takes ten bytes on the wire, whereas
 		// 300 takes two.
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.CardType;
+		ProtoWriter.WriteInt32(instance.EventID, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
+		ProtoWriter.WriteInt32(instance.CardType, dest);
 		// Kept unknown fields are emitted last, after the known fields, whatever their field
 		// numbers.
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -166,24 +164,18 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_ClanCardContribute_PB), type);
 		}
-		int num = instance.EventID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.CardType;
+		ProtoWriter.WriteInt32(instance.EventID, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
-		int num3 = instance.CardCount;
+		ProtoWriter.WriteInt32(instance.CardType, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num3, dest);
-		int num4 = instance.CardRarity;
+		ProtoWriter.WriteInt32(instance.CardCount, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num4, dest);
-		int num5 = instance.ClanID;
+		ProtoWriter.WriteInt32(instance.CardRarity, dest);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num5, dest);
-		int num6 = instance.UID;
+		ProtoWriter.WriteInt32(instance.ClanID, dest);
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num6, dest);
+		ProtoWriter.WriteInt32(instance.UID, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
@@ -278,15 +270,12 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_ClanCardContribute_PB), type);
 		}
-		int num = instance.CardType;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.CardCount;
+		ProtoWriter.WriteInt32(instance.CardType, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
-		int num3 = instance.UID;
+		ProtoWriter.WriteInt32(instance.CardCount, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num3, dest);
+		ProtoWriter.WriteInt32(instance.UID, dest);
 		bool flag = instance.Reduce;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean((bool)flag, dest);
@@ -363,15 +352,12 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_PrepareFriendBattle_PB), type);
 		}
-		int num = instance.BattleID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.UID;
+		ProtoWriter.WriteInt32(instance.BattleID, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
-		int num3 = instance.ClanID;
+		ProtoWriter.WriteInt32(instance.UID, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num3, dest);
+		ProtoWriter.WriteInt32(instance.ClanID, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
@@ -440,22 +426,19 @@ public sealed partial class GamePBSerializer : TypeModel
 		bool flag = instance.Prepared;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean((bool)flag, dest);
-		int num = instance.BattleID;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.ClanID;
+		ProtoWriter.WriteInt32(instance.BattleID, dest);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
-		int num3 = instance.UID;
+		ProtoWriter.WriteInt32(instance.ClanID, dest);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num3, dest);
-		int num4 = instance.ArenaLevel;
+		ProtoWriter.WriteInt32(instance.UID, dest);
+		int arenaLevel = instance.ArenaLevel;
 		// Skipping zero means a reader cannot tell an ArenaLevel of zero from one that was never
 		// sent.
-		if (num4 != default(int))
+		if (arenaLevel != default(int))
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32((int)num4, dest);
+			ProtoWriter.WriteInt32((int)arenaLevel, dest);
 		}
 		Protocol.ST_BattelePlayerEntry_PB battlePlayerEntry = instance.BattlePlayerEntry;
 		if (battlePlayerEntry != null)
@@ -580,9 +563,8 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_RemoveClan_PB), type);
 		}
-		int num = instance.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
+		ProtoWriter.WriteInt32(instance.ClanID, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
@@ -629,12 +611,10 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_InvalidClan_PB), type);
 		}
-		int num = instance.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.UID;
+		ProtoWriter.WriteInt32(instance.ClanID, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
+		ProtoWriter.WriteInt32(instance.UID, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
@@ -689,12 +669,10 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_M2S_InvalidClan_PB), type);
 		}
-		int num = instance.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
-		int num2 = instance.UID;
+		ProtoWriter.WriteInt32(instance.ClanID, dest);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num2, dest);
+		ProtoWriter.WriteInt32(instance.UID, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	
@@ -749,9 +727,8 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanOnline_PB), type);
 		}
-		int num = instance.Online;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-		ProtoWriter.WriteInt32((int)num, dest);
+		ProtoWriter.WriteInt32(instance.Online, dest);
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
 	

@@ -59,14 +59,14 @@ public sealed partial class GamePBSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				string str = source.ReadString();
+				string slogan = source.ReadString();
 				// A null string skips the assignment and leaves any Slogan already on a passed-in
 				// instance unchanged.
-				if (str == null)
+				if (slogan == null)
 				{
 					continue;
 				}
-				instance.Slogan = str;
+				instance.Slogan = slogan;
 			}
 			else if (num == 4)
 			{
@@ -201,12 +201,12 @@ public sealed partial class GamePBSerializer : TypeModel
 					ProtoReader.NoteObject(created, source);
 					instance = created;
 				}
-				string str = source.ReadString();
-				if (str == null)
+				string slogan = source.ReadString();
+				if (slogan == null)
 				{
 					continue;
 				}
-				instance.Slogan = str;
+				instance.Slogan = slogan;
 			}
 			else if (num == 4)
 			{
@@ -737,12 +737,12 @@ public sealed partial class GamePBSerializer : TypeModel
 				}
 				MSG_S2CL_JoinClan_PB target = instance;
 				// Only a null result skips the assignment and keeps the previous Tip.
-				string str = source.ReadString();
-				if (str == null)
+				string tip = source.ReadString();
+				if (tip == null)
 				{
 					continue;
 				}
-				target.Tip = str;
+				target.Tip = tip;
 			}
 			else
 			{
@@ -816,12 +816,12 @@ public sealed partial class GamePBSerializer : TypeModel
 					instance = created;
 				}
 				MSG_CL2S_JoinClan_PB target = instance;
-				string str = source.ReadString();
-				if (str == null)
+				string clanName = source.ReadString();
+				if (clanName == null)
 				{
 					continue;
 				}
-				target.ClanName = str;
+				target.ClanName = clanName;
 			}
 			else if (num == 3)
 			{

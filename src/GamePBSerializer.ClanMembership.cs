@@ -79,9 +79,9 @@ public sealed partial class GamePBSerializer : TypeModel
 			// The current ClanInfo is handed to the nested Read so its fields are set on that
 			// instance. If field 1 arrives twice, the second occurrence updates the first object
 			// instead of discarding it.
-			object obj3 = obj.ClanInfo;
+			object clanInfo = obj.ClanInfo;
 			SubItemToken val = ProtoReader.StartSubItem(reader);
-			object obj4 = GamePBSerializer.Read((ST_ClanDetailInfo_PB)obj3, reader);
+			object obj4 = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
 			ProtoReader.EndSubItem(val, reader);
 			// Only a non-null result from the nested Read replaces ClanInfo.
 			if (obj4 != null)
@@ -169,7 +169,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			// field number. For example, three adjacent field-1 entries are read in one pass of
 			// the do loop. An unknown field between them ends the inner loop, and the outer while
 			// handles it before re-entering here.
-			int num2 = reader.FieldNumber;
+			int fieldNumber = reader.FieldNumber;
 			do
 			{
 				List<ST_ClanCommonInfo_PB> obj2 = clanList;
@@ -180,7 +180,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				ProtoReader.EndSubItem(val, reader);
 				obj2.Add(obj3);
 			}
-			while (reader.TryReadFieldHeader(num2));
+			while (reader.TryReadFieldHeader(fieldNumber));
 		}
 		if (obj == null)
 		{
@@ -291,9 +291,9 @@ public sealed partial class GamePBSerializer : TypeModel
 				ProtoReader.NoteObject((object)mSG_S2C_ClanDetailInfo_PB2, reader);
 			}
 			MSG_S2C_ClanDetailInfo_PB mSG_S2C_ClanDetailInfo_PB3 = obj;
-			object obj3 = obj.ClanInfo;
+			object clanInfo = obj.ClanInfo;
 			SubItemToken val = ProtoReader.StartSubItem(reader);
-			object obj4 = GamePBSerializer.Read((ST_ClanDetailInfo_PB)obj3, reader);
+			object obj4 = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
 			ProtoReader.EndSubItem(val, reader);
 			if (obj4 != null)
 			{
@@ -365,10 +365,10 @@ public sealed partial class GamePBSerializer : TypeModel
 				MSG_C2S_JoinClan_PB mSG_C2S_JoinClan_PB3 = obj;
 				// Only a non-null string is assigned, so Tip keeps its prior value whenever
 				// ReadString yields null.
-				object obj3 = reader.ReadString();
-				if (obj3 != null)
+				object tip = reader.ReadString();
+				if (tip != null)
 				{
-					mSG_C2S_JoinClan_PB3.Tip = (string)obj3;
+					mSG_C2S_JoinClan_PB3.Tip = (string)tip;
 				}
 			}
 			else

@@ -68,10 +68,10 @@ using ProtoBuf;
             Protocol.MSG_C2S_SearchClan_PB msgC2SSearchClanPb1 = obj;
             // A null result keeps the previous Name, so a merge into an existing object does not
             // clear it.
-            string str = reader.ReadString();
-            if (str != null)
+            string name = reader.ReadString();
+            if (name != null)
             {
-              msgC2SSearchClanPb1.Name = str;
+              msgC2SSearchClanPb1.Name = name;
               continue;
             }
             continue;
@@ -271,10 +271,10 @@ using ProtoBuf;
             }
             Protocol.MSG_C2S_ClanTalk_PB msgC2SClanTalkPb1 = obj;
             // A null string leaves Content untouched.
-            string str = reader.ReadString();
-            if (str != null)
+            string content = reader.ReadString();
+            if (content != null)
             {
-              msgC2SClanTalkPb1.Content = str;
+              msgC2SClanTalkPb1.Content = content;
               continue;
             }
             continue;
@@ -354,10 +354,10 @@ using ProtoBuf;
               obj = msgS2ClClanTalkPb;
             }
             Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb1 = obj;
-            string str = reader.ReadString();
-            if (str != null)
+            string content = reader.ReadString();
+            if (content != null)
             {
-              msgS2ClClanTalkPb1.Content = str;
+              msgS2ClClanTalkPb1.Content = content;
               continue;
             }
             continue;
@@ -410,10 +410,10 @@ using ProtoBuf;
               obj = clanBattlePb;
             }
             Protocol.MSG_C2S_ClanBattle_PB msgC2SClanBattlePb1 = obj;
-            string str = reader.ReadString();
-            if (str != null)
+            string tip = reader.ReadString();
+            if (tip != null)
             {
-              msgC2SClanBattlePb1.Tip = str;
+              msgC2SClanBattlePb1.Tip = tip;
               continue;
             }
             continue;
@@ -491,10 +491,10 @@ using ProtoBuf;
               obj = clanBattlePb;
             }
             Protocol.MSG_S2CL_ClanBattle_PB msgS2ClClanBattlePb1 = obj;
-            string str = reader.ReadString();
-            if (str != null)
+            string tip = reader.ReadString();
+            if (tip != null)
             {
-              msgS2ClClanBattlePb1.Tip = str;
+              msgS2ClClanBattlePb1.Tip = tip;
               continue;
             }
             continue;
@@ -748,9 +748,8 @@ using ProtoBuf;
       if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_ClanCard_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_ClanCard_PB), obj.GetType());
       // CardTypeID is written as field 1 even when it is zero.
-      int num = obj.CardTypeID;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-      ProtoWriter.WriteInt32(num, writer);
+      ProtoWriter.WriteInt32(obj.CardTypeID, writer);
       ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
 

@@ -17,11 +17,10 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_B2BN_BattleResult_PB), obj.GetType());
         }
-        int num = obj.BothOffLine;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Int32 values go out as plain varints. A negative value is sign-extended and takes 10
         // bytes on the wire, and any reader decodes it back with ReadInt32.
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(obj.BothOffLine, dest);
         int keyFrameStep = obj.KeyFrameStep;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(keyFrameStep, dest);
@@ -199,9 +198,8 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2S_BattleResult_PB), obj.GetType());
         }
-        int num = obj.BothOffLine;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-        ProtoWriter.WriteInt32(num, dest);
+        ProtoWriter.WriteInt32(obj.BothOffLine, dest);
         int keyFrameStep = obj.KeyFrameStep;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
         ProtoWriter.WriteInt32(keyFrameStep, dest);
@@ -386,12 +384,12 @@ public sealed partial class GamePBSerializer : TypeModel
                     obj = created;
                 }
                 Protocol.MSG_S2S_Msg2Client_PB target = obj;
-                string text = source.ReadString();
+                string msg = source.ReadString();
                 // Msg is only assigned when ReadString returned a value, so an existing Msg is
                 // never cleared to null.
-                if (text != null)
+                if (msg != null)
                 {
-                    target.Msg = text;
+                    target.Msg = msg;
                 }
                 break;
             }

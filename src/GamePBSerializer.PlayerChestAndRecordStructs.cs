@@ -61,32 +61,29 @@ public sealed partial class GamePBSerializer : TypeModel {
         // Only the exact type is handled. A derived instance would lose its extra members, so it
         // is rejected instead of being written as the base type.
         if (obj.GetType() != typeof(ST_BattelePlayerEntry_PB)) {ThrowUnexpectedSubtype(typeof(ST_BattelePlayerEntry_PB), obj.GetType());}
-        int tmp9 = obj.UID;
         // Header byte is (field << 3) | wire type, so field 1 as varint is 8. A negative int32 is
         // sign-extended and costs ten bytes on the wire.
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp9, writer);
-        int tmp20 = obj.CurHonorCount;
+        ProtoWriter.WriteInt32(obj.UID, writer);
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp20, writer);
-        int tmp30 = obj.PlayerLevel;
+        ProtoWriter.WriteInt32(obj.CurHonorCount, writer);
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp30, writer);
-        string tmp40 = obj.PlayerName;
+        ProtoWriter.WriteInt32(obj.PlayerLevel, writer);
+        string playerName = obj.PlayerName;
         // Null is left out entirely, while an empty string is still written with length 0. The two
         // are therefore distinguishable on the wire.
-        if (tmp40 != null) {            
+        if (playerName != null) {            
             ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(tmp40, writer);
+            ProtoWriter.WriteString(playerName, writer);
         }
-        string tmp41 = obj.AllianceName;
-        if (tmp41 != null) {            
+        string allianceName = obj.AllianceName;
+        if (allianceName != null) {            
             ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, writer);
-            ProtoWriter.WriteString(tmp41, writer);
+            ProtoWriter.WriteString(allianceName, writer);
         }
-        List<ST_CardAssetEntry_PB> tmp50 = obj.CardList;
-        if (tmp50 != null) {            
-            List<ST_CardAssetEntry_PB> tmp51 = tmp50;
+        List<ST_CardAssetEntry_PB> cardList = obj.CardList;
+        if (cardList != null) {            
+            List<ST_CardAssetEntry_PB> tmp51 = cardList;
             for (int tmp52 = 0; tmp52 < tmp51.Count; tmp52++) {
                 ST_CardAssetEntry_PB tmp53 = tmp51[tmp52];
                 // Each card is its own length-delimited record under field 6, whose header byte is
@@ -99,40 +96,34 @@ public sealed partial class GamePBSerializer : TypeModel {
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int tmp60 = obj.ClientDelay;
         ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp60, writer);
-        int tmp70 = obj.CanGetBattleGold;
+        ProtoWriter.WriteInt32(obj.ClientDelay, writer);
         ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp70, writer);
-        int tmp80 = obj.LogicSide;
+        ProtoWriter.WriteInt32(obj.CanGetBattleGold, writer);
         ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp80, writer);
-        int tmp90 = obj.WinHonor;
+        ProtoWriter.WriteInt32(obj.LogicSide, writer);
         ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp90, writer);
-        int tmp100 = obj.LoseHonor;
+        ProtoWriter.WriteInt32(obj.WinHonor, writer);
         ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp100, writer);
-        int tmp110 = obj.AllianceID;
+        ProtoWriter.WriteInt32(obj.LoseHonor, writer);
         ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp110, writer);
-        int tmp120 = obj.WinChestType;
+        ProtoWriter.WriteInt32(obj.AllianceID, writer);
+        int winChestType = obj.WinChestType;
         // Zero is treated as unset and omitted. Field 13 as varint has header byte 13*8+0 = 104.
         // Headers stay one byte up to field 15, since 15*8 = 120 < 128.
-        if (tmp120 != 0) {            
+        if (winChestType != 0) {            
             ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp120, writer);
+            ProtoWriter.WriteInt32(winChestType, writer);
         }
-        int tmp130 = obj.MatchScore;
-        if (tmp130 != 0) {            
+        int matchScore = obj.MatchScore;
+        if (matchScore != 0) {            
             ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp130, writer);
+            ProtoWriter.WriteInt32(matchScore, writer);
         }
-        int tmp140 = obj.Rank;
-        if (tmp140 != 0) {            
+        int rank = obj.Rank;
+        if (rank != 0) {            
             ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-            ProtoWriter.WriteInt32(tmp140, writer);
+            ProtoWriter.WriteInt32(rank, writer);
         }
         // Extension data goes last, after all known fields, so unknown fields read earlier are
         // passed through unchanged.
@@ -157,19 +148,19 @@ public sealed partial class GamePBSerializer : TypeModel {
                 case 4:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_BattelePlayerEntry_PB(), reader);}
                     ST_BattelePlayerEntry_PB field250 = obj;
-                    string tmp260 = reader.ReadString();
+                    string playerName = reader.ReadString();
                     // The null check means a string read from the wire never clears a name already
                     // set on a reused object.
-                    if (tmp260 != null) {                    
-                        field250.PlayerName = tmp260;
+                    if (playerName != null) {                    
+                        field250.PlayerName = playerName;
                     }
                     continue;
                 case 5:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_BattelePlayerEntry_PB(), reader);}
                     ST_BattelePlayerEntry_PB field270 = obj;
-                    string tmp280 = reader.ReadString();
-                    if (tmp280 != null) {                    
-                        field270.AllianceName = tmp280;
+                    string allianceName = reader.ReadString();
+                    if (allianceName != null) {                    
+                        field270.AllianceName = allianceName;
                     }
                     continue;
                 case 6:
@@ -181,7 +172,7 @@ public sealed partial class GamePBSerializer : TypeModel {
                     if (field290 == null) {field290 = new List<ST_CardAssetEntry_PB>();}
                     // The current field number is captured before the loop, because
                     // TryReadFieldHeader advances only while the next header matches it.
-                    int num300 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
                         List<ST_CardAssetEntry_PB> list300 = field290;
                             // Each card is read inside its own sub-item window, so the nested Read
@@ -193,7 +184,7 @@ public sealed partial class GamePBSerializer : TypeModel {
                             ST_CardAssetEntry_PB tmp310 = Read((ST_CardAssetEntry_PB)null, reader);
                             ProtoReader.EndSubItem(token301, reader);
                         list300.Add(tmp310);
-                    } while (reader.TryReadFieldHeader(num300));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 7:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_BattelePlayerEntry_PB(), reader);}
@@ -247,12 +238,11 @@ public sealed partial class GamePBSerializer : TypeModel {
     static void Write(ST_KeyFrameEvent_PB obj, ProtoWriter writer) {            
         if (obj.GetType() != typeof(ST_KeyFrameEvent_PB)) {ThrowUnexpectedSubtype(typeof(ST_KeyFrameEvent_PB), obj.GetType());}
         // FrameID is always written, including zero, as an int64 varint.
-        long tmp9 = obj.FrameID;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt64(tmp9, writer);
-        List<ST_KeyFrameAction_PB> tmp20 = obj.ActionList;
-        if (tmp20 != null) {            
-            List<ST_KeyFrameAction_PB> tmp21 = tmp20;
+        ProtoWriter.WriteInt64(obj.FrameID, writer);
+        List<ST_KeyFrameAction_PB> actionList = obj.ActionList;
+        if (actionList != null) {            
+            List<ST_KeyFrameAction_PB> tmp21 = actionList;
             for (int tmp22 = 0; tmp22 < tmp21.Count; tmp22++) {
                 ST_KeyFrameAction_PB tmp23 = tmp21[tmp22];
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
@@ -277,14 +267,14 @@ public sealed partial class GamePBSerializer : TypeModel {
                     if (field250 == null) {field250 = new List<ST_KeyFrameAction_PB>();}
                     // Same pattern as the card list: consecutive field-2 records are drained in
                     // one pass, and each action is a fresh instance.
-                    int num260 = reader.FieldNumber;
+                    int fieldNumber = reader.FieldNumber;
                     do {
                         List<ST_KeyFrameAction_PB> list260 = field250;
                             SubItemToken token261 = ProtoReader.StartSubItem(reader);
                             ST_KeyFrameAction_PB tmp270 = Read((ST_KeyFrameAction_PB)null, reader);
                             ProtoReader.EndSubItem(token261, reader);
                         list260.Add(tmp270);
-                    } while (reader.TryReadFieldHeader(num260));
+                    } while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_KeyFrameEvent_PB(), reader);}
@@ -301,15 +291,12 @@ public sealed partial class GamePBSerializer : TypeModel {
     /// </summary>
     private static void Write(ST_ChestEntry_PB obj, ProtoWriter writer) {            
         if (obj.GetType() != typeof(ST_ChestEntry_PB)) {ThrowUnexpectedSubtype(typeof(ST_ChestEntry_PB), obj.GetType());}
-        int tmp9 = obj.ChestType;
         ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp9, writer);
-        int tmp20 = obj.RecvTime;
+        ProtoWriter.WriteInt32(obj.ChestType, writer);
         ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp20, writer);
-        int tmp30 = obj.Level;
+        ProtoWriter.WriteInt32(obj.RecvTime, writer);
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp30, writer);
+        ProtoWriter.WriteInt32(obj.Level, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static ST_ChestEntry_PB Read(ST_ChestEntry_PB obj, ProtoReader reader) {
@@ -343,43 +330,36 @@ public sealed partial class GamePBSerializer : TypeModel {
     /// </summary>
     private static void Write(ST_Record_PB obj, ProtoWriter writer) {            
         if (obj.GetType() != typeof(ST_Record_PB)) {ThrowUnexpectedSubtype(typeof(ST_Record_PB), obj.GetType());}
-        ST_BattelePlayerEntry_PB tmp9 = obj.MyInfo;
-        if (tmp9 != null) {            
+        ST_BattelePlayerEntry_PB myInfo = obj.MyInfo;
+        if (myInfo != null) {            
             ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
             // The sub-item length for MyInfo is fixed only at EndSubItem, so nothing else may be
             // written between the start and end calls.
-            SubItemToken token = ProtoWriter.StartSubItem(tmp9, writer);
-            Write(tmp9, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(myInfo, writer);
+            Write(myInfo, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        ST_BattelePlayerEntry_PB tmp20 = obj.OppInfo;
-        if (tmp20 != null) {            
+        ST_BattelePlayerEntry_PB oppInfo = obj.OppInfo;
+        if (oppInfo != null) {            
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            SubItemToken token21 = ProtoWriter.StartSubItem(tmp20, writer);
-            Write(tmp20, writer);
+            SubItemToken token21 = ProtoWriter.StartSubItem(oppInfo, writer);
+            Write(oppInfo, writer);
             ProtoWriter.EndSubItem(token21, writer);
         }
-        int tmp30 = obj.Result;
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp30, writer);
-        int tmp40 = obj.MyCrown;
+        ProtoWriter.WriteInt32(obj.Result, writer);
         ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp40, writer);
-        int tmp50 = obj.OppCrown;
+        ProtoWriter.WriteInt32(obj.MyCrown, writer);
         ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp50, writer);
-        int tmp60 = obj.HonorChange;
+        ProtoWriter.WriteInt32(obj.OppCrown, writer);
         ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp60, writer);
-        int tmp70 = obj.FightTime;
+        ProtoWriter.WriteInt32(obj.HonorChange, writer);
         ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp70, writer);
-        int tmp80 = obj.ArenaLevel;
+        ProtoWriter.WriteInt32(obj.FightTime, writer);
         ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp80, writer);
-        int tmp90 = obj.RecordID;
+        ProtoWriter.WriteInt32(obj.ArenaLevel, writer);
         ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-        ProtoWriter.WriteInt32(tmp90, writer);
+        ProtoWriter.WriteInt32(obj.RecordID, writer);
         ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
@@ -396,9 +376,9 @@ public sealed partial class GamePBSerializer : TypeModel {
                         // The existing MyInfo is passed into Read, so a second field-1 record on
                         // the wire updates the same entry field by field. A card list in it is
                         // extended, not replaced.
-                        ST_BattelePlayerEntry_PB tmp260 = obj.MyInfo;
+                        ST_BattelePlayerEntry_PB myInfo = obj.MyInfo;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        ST_BattelePlayerEntry_PB tmp261 = Read(tmp260, reader);
+                        ST_BattelePlayerEntry_PB tmp261 = Read(myInfo, reader);
                         ProtoReader.EndSubItem(token, reader);
                     // Read never returns null, so this check only guards assignment. When MyInfo
                     // was already set, the same instance is stored back.
@@ -410,9 +390,9 @@ public sealed partial class GamePBSerializer : TypeModel {
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_Record_PB(), reader);}
                     ST_Record_PB field270 = obj;
                         // OppInfo follows the same merge rule as MyInfo, using field 2.
-                        ST_BattelePlayerEntry_PB tmp280 = obj.OppInfo;
+                        ST_BattelePlayerEntry_PB oppInfo = obj.OppInfo;
                         SubItemToken token27 = ProtoReader.StartSubItem(reader);
-                        ST_BattelePlayerEntry_PB tmp281 = Read(tmp280, reader);
+                        ST_BattelePlayerEntry_PB tmp281 = Read(oppInfo, reader);
                         ProtoReader.EndSubItem(token27, reader);
                     if (tmp281 != null) {                    
                         field270.OppInfo = tmp281;

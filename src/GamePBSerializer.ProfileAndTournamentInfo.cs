@@ -9,11 +9,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact type is accepted. A derived instance throws rather than being silently
         // written without its extra members.
         if(obj.GetType() != typeof(Protocol.MSG_B2C_BattleChat_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_B2C_BattleChat_PB), obj.GetType());
-        global::System.Int32 val0 = obj.ChatID;
         // The field is always written, even when it is zero, so the receiver always sees field 1.
         // A negative Int32 is sign-extended to 64 bits as a varint, so -1 takes 10 bytes on the
         // wire.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ChatID, dest);
         // Re-emits fields that an earlier Read stored through AppendExtensionData. This lets a
         // message pass through a process with an older contract without losing newer fields.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -61,8 +60,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_S2C_TrainingAsset_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_TrainingAsset_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_TrainingAsset_PB), obj.GetType());
-        global::System.Int32 val0 = obj.TrainingProgress;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.TrainingProgress, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_S2C_TrainingAsset_PB Read(Protocol.MSG_S2C_TrainingAsset_PB obj, global::ProtoBuf.ProtoReader source)
@@ -97,12 +95,9 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_S2C_EnergyAssetInfo_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_EnergyAssetInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_EnergyAssetInfo_PB), obj.GetType());
-        global::System.Int32 val0 = obj.EnergyCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-        global::System.Int32 val1 = obj.MaxEnergyCount;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val1, dest);
-        global::System.Int32 val2 = obj.LeftTime;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.EnergyCount, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.MaxEnergyCount, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.LeftTime, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     /// <summary>
@@ -150,8 +145,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_C2S_PlayerProfile_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_C2S_PlayerProfile_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_PlayerProfile_PB), obj.GetType());
-        global::System.Int32 val0 = obj.UID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.UID, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_C2S_PlayerProfile_PB Read(Protocol.MSG_C2S_PlayerProfile_PB obj, global::ProtoBuf.ProtoReader source)
@@ -186,11 +180,11 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_S2C_PlayerProfile_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_PlayerProfile_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_PlayerProfile_PB), obj.GetType());
-        Protocol.ST_PlayerProfile_PB val0 = obj.Profile;
-        if (val0 != null) {
+        Protocol.ST_PlayerProfile_PB profile = obj.Profile;
+        if (profile != null) {
             // StartSubItem and EndSubItem must bracket the nested Write so the length prefix
             // matches the bytes written between them.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest); Write(val0, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest); Write(profile, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -214,11 +208,11 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         // The existing Profile is passed to the nested Read, so repeated field-1
                         // entries accumulate into one object, as protobuf merging rules require
                         // for embedded messages.
-                        Protocol.ST_PlayerProfile_PB obj1 = obj.Profile;
+                        Protocol.ST_PlayerProfile_PB profile = obj.Profile;
                         // Limits the nested Read to the sub-item's declared length. EndSubItem
                         // then checks that the nested reader stopped exactly at that boundary.
                         global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                        Protocol.ST_PlayerProfile_PB val0 = Read(obj1, source);
+                        Protocol.ST_PlayerProfile_PB val0 = Read(profile, source);
                          global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
                         global::System.Boolean hasVal0 = val0 != null;
                         // The nested Read returns a non-null instance even for an empty sub-item,
@@ -247,8 +241,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_C2S_ViewNewCard_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_C2S_ViewNewCard_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_ViewNewCard_PB), obj.GetType());
-        global::System.Int32 val0 = obj.CardID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.CardID, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_C2S_ViewNewCard_PB Read(Protocol.MSG_C2S_ViewNewCard_PB obj, global::ProtoBuf.ProtoReader source)
@@ -283,10 +276,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_C2S_PlayerRename_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_C2S_PlayerRename_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_PlayerRename_PB), obj.GetType());
-        global::System.String val0 = obj.Name;
-        if (val0 != null) {
+        global::System.String name = obj.Name;
+        if (name != null) {
             // Strings are written as length-delimited UTF-8.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(val0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.ProtoWriter.WriteString(name, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -305,10 +298,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         Protocol.MSG_C2S_PlayerRename_PB obj0 = obj;
                         // A zero-length field reads as an empty string, not as null. So Name is
                         // replaced by "" in that case.
-                        global::System.String val0 = source.ReadString();
-                        global::System.Boolean hasVal0 = val0 != null;
-                        if (hasVal0) {  obj0.Name = val0; }
-                        val0 = default(global::System.String);
+                        global::System.String name = source.ReadString();
+                        global::System.Boolean hasVal0 = name != null;
+                        if (hasVal0) {  obj0.Name = name; }
+                        name = default(global::System.String);
                         obj0 = default(Protocol.MSG_C2S_PlayerRename_PB);
                         break;
                     }
@@ -331,8 +324,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_S2C_PlayerRename_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_S2C_PlayerRename_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_PlayerRename_PB), obj.GetType());
-        global::System.Int32 val0 = obj.Result;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.Result, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_S2C_PlayerRename_PB Read(Protocol.MSG_S2C_PlayerRename_PB obj, global::ProtoBuf.ProtoReader source)
@@ -366,8 +358,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_M2T_TournamentInfo_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_M2T_TournamentInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2T_TournamentInfo_PB), obj.GetType());
-        global::System.Int32 val0 = obj.ServerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ServerID, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
     private static Protocol.MSG_M2T_TournamentInfo_PB Read(Protocol.MSG_M2T_TournamentInfo_PB obj, global::ProtoBuf.ProtoReader source)
@@ -402,11 +393,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_T2M_TournamentBasicInfo_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_T2M_TournamentBasicInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_T2M_TournamentBasicInfo_PB), obj.GetType());
-        global::System.Int32 val0 = obj.ServerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-        Protocol.ST_TournamentBasicInfo_PB val1 = obj.BasicInfo;
-        if (val1 != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(val1, dest); Write(val1, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ServerID, dest);
+        Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
+        if (basicInfo != null) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(basicInfo, dest); Write(basicInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -430,9 +420,9 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         Protocol.MSG_T2M_TournamentBasicInfo_PB obj0 = obj;
-                        Protocol.ST_TournamentBasicInfo_PB obj1 = obj.BasicInfo;
+                        Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
                         global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                        Protocol.ST_TournamentBasicInfo_PB val0 = Read(obj1, source);
+                        Protocol.ST_TournamentBasicInfo_PB val0 = Read(basicInfo, source);
                          global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
                         global::System.Boolean hasVal0 = val0 != null;
                         if (hasVal0) {  obj0.BasicInfo = val0; }
@@ -460,9 +450,9 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_M2S_TournamentBasicInfo_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_M2S_TournamentBasicInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2S_TournamentBasicInfo_PB), obj.GetType());
-        Protocol.ST_TournamentBasicInfo_PB val0 = obj.BasicInfo;
-        if (val0 != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(val0, dest); Write(val0, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+        Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
+        if (basicInfo != null) {
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(basicInfo, dest); Write(basicInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -481,9 +471,9 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
                         Protocol.MSG_M2S_TournamentBasicInfo_PB obj0 = obj;
-                        Protocol.ST_TournamentBasicInfo_PB obj1 = obj.BasicInfo;
+                        Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
                         global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                        Protocol.ST_TournamentBasicInfo_PB val0 = Read(obj1, source);
+                        Protocol.ST_TournamentBasicInfo_PB val0 = Read(basicInfo, source);
                          global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
                         global::System.Boolean hasVal0 = val0 != null;
                         if (hasVal0) {  obj0.BasicInfo = val0; }
@@ -512,11 +502,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_T2M_TournamentDetailInfo_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_T2M_TournamentDetailInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_T2M_TournamentDetailInfo_PB), obj.GetType());
-        global::System.Int32 val0 = obj.ServerID;
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(val0, dest);
-        System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> val1 = obj.DetailInfo;
-        if (val1 != null) {
-            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal1 = val1;
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ServerID, dest);
+        System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> detailInfo = obj.DetailInfo;
+        if (detailInfo != null) {
+            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal1 = detailInfo;
             // Elements are written in list order, and the reader appends them in the order read.
             // Two entries A, B therefore arrive as A, B.
             foreach (Protocol.ST_TournamentDetailInfo_PB nestedVal1 in spanVal1)
@@ -581,9 +570,9 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
     private static void Write(Protocol.MSG_M2S_TournamentDetailInfo_PB obj, global::ProtoBuf.ProtoWriter dest)
     {
         if(obj.GetType() != typeof(Protocol.MSG_M2S_TournamentDetailInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2S_TournamentDetailInfo_PB), obj.GetType());
-        System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> val0 = obj.DetailInfo;
-        if (val0 != null) {
-            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal0 = val0;
+        System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> detailInfo = obj.DetailInfo;
+        if (detailInfo != null) {
+            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal0 = detailInfo;
             foreach (Protocol.ST_TournamentDetailInfo_PB nestedVal0 in spanVal0)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(nestedVal0, dest); Write(nestedVal0, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);

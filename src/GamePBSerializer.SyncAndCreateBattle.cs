@@ -115,27 +115,24 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
         // nothing about, so it throws instead of silently losing it.
         if (instance.GetType() != typeof(global::Protocol.MSG_S2C_Player_Property_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_Player_Property_PB), instance.GetType());
-        int val = instance.PlayerLevel;
         // Tag byte is (field << 3) | wire type. Field 1 as a varint gives 0x08, and a level of 300
         // is then encoded as 0xAC 0x02.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        int val2 = instance.Exp;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.PlayerLevel, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-        string val3 = instance.CharName;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.Exp, dest);
+        string charName = instance.CharName;
         // A null name is left out entirely rather than written as an empty string. On reading, an
         // absent field leaves CharName as it was.
-        if (val3 != null)
+        if (charName != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(charName, dest);
         }
-        ulong val4 = instance.CreateTime;
         // Fixed64 always takes 8 bytes regardless of value. The tag is (4 << 3) | 1 = 0x21, and
         // the reader must use the same wire type, through ReadUInt64 for field 4.
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Fixed64, dest);
-        global::ProtoBuf.ProtoWriter.WriteUInt64(val4, dest);
+        global::ProtoBuf.ProtoWriter.WriteUInt64(instance.CreateTime, dest);
         // Unknown fields captured during Read are written last, after the known fields. Readers do
         // not depend on field order, so this is accepted.
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -178,11 +175,11 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::Protocol.MSG_S2C_Player_Property_PB();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string val = source.ReadString();
+                    string charName = source.ReadString();
                     // Only a non-null string replaces the current name, so a name set on a
                     // passed-in instance is kept unless the stream supplies one.
-                    if (val != null)
-                        instance.CharName = val;
+                    if (charName != null)
+                        instance.CharName = charName;
                     break;
                 }
                 case 4:
@@ -226,9 +223,8 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_C2S_SyncAllInfo_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_SyncAllInfo_PB), instance.GetType());
-        int val = instance.Step;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.Step, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -280,9 +276,8 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_S2C_SyncAllInfo_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_SyncAllInfo_PB), instance.GetType());
-        int val = instance.Step;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.Step, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -334,15 +329,12 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_BN2B_CreateBattle_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_BN2B_CreateBattle_PB), instance.GetType());
-        int val = instance.BattleIndex;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        int val2 = instance.ArenaLevel;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BattleIndex, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-        int val3 = instance.Mode;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.ArenaLevel, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.Mode, dest);
         System.Collections.Generic.List<global::Protocol.ST_BattelePlayerEntry_PB> list = instance.PlayerList;
         // A null player list writes nothing for field 4, which on the wire is the same as an empty
         // list.
@@ -360,9 +352,8 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
-        int val4 = instance.BackendServer;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BackendServer, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -467,29 +458,24 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_B2BN_CreateBattle_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_B2BN_CreateBattle_PB), instance.GetType());
-        int val = instance.BattleIndex;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        int val2 = instance.Mode;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BattleIndex, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-        int val3 = instance.SceneLogicID;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.Mode, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val3, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.SceneLogicID, dest);
         // The IP is sent as a length-delimited UTF-8 string, so the tag for field 4 is (4 << 3) |
         // 2 = 0x22.
-        string val4 = instance.BattleServerIP;
-        if (val4 != null)
+        string battleServerIP = instance.BattleServerIP;
+        if (battleServerIP != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val4, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(battleServerIP, dest);
         }
-        int val5 = instance.BattleServerPort;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val5, dest);
-        int val6 = instance.BackendServer;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BattleServerPort, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val6, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BackendServer, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -540,9 +526,9 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::Protocol.MSG_B2BN_CreateBattle_PB();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string val = source.ReadString();
-                    if (val != null)
-                        instance.BattleServerIP = val;
+                    string battleServerIP = source.ReadString();
+                    if (battleServerIP != null)
+                        instance.BattleServerIP = battleServerIP;
                     break;
                 }
                 case 5:
@@ -594,21 +580,18 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_BN2S_CreateBattle_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_BN2S_CreateBattle_PB), instance.GetType());
-        int val = instance.UID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        int val2 = instance.SceneLogicID;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.UID, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-        string val3 = instance.BattleServerIP;
-        if (val3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.SceneLogicID, dest);
+        string battleServerIP = instance.BattleServerIP;
+        if (battleServerIP != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(battleServerIP, dest);
         }
-        int val4 = instance.BattleServerPort;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BattleServerPort, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -648,9 +631,9 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::Protocol.MSG_BN2S_CreateBattle_PB();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string val = source.ReadString();
-                    if (val != null)
-                        instance.BattleServerIP = val;
+                    string battleServerIP = source.ReadString();
+                    if (battleServerIP != null)
+                        instance.BattleServerIP = battleServerIP;
                     break;
                 }
                 case 4:
@@ -692,21 +675,18 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_S2C_Transfer2BattleServer_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_Transfer2BattleServer_PB), instance.GetType());
-        int val = instance.SceneLogicID;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
-        int val2 = instance.GroupID;
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.SceneLogicID, dest);
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val2, dest);
-        string val3 = instance.BattleServerIP;
-        if (val3 != null)
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.GroupID, dest);
+        string battleServerIP = instance.BattleServerIP;
+        if (battleServerIP != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.ProtoWriter.WriteString(val3, dest);
+            global::ProtoBuf.ProtoWriter.WriteString(battleServerIP, dest);
         }
-        int val4 = instance.BattleServerPort;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val4, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.BattleServerPort, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>
@@ -747,9 +727,9 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                         instance = new global::Protocol.MSG_S2C_Transfer2BattleServer_PB();
                         global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
-                    string val = source.ReadString();
-                    if (val != null)
-                        instance.BattleServerIP = val;
+                    string battleServerIP = source.ReadString();
+                    if (battleServerIP != null)
+                        instance.BattleServerIP = battleServerIP;
                     break;
                 }
                 case 4:
@@ -790,9 +770,8 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
     {
         if (instance.GetType() != typeof(global::Protocol.MSG_C2S_BeginBattle_PB))
             global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_BeginBattle_PB), instance.GetType());
-        int val = instance.Mode;
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-        global::ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+        global::ProtoBuf.ProtoWriter.WriteInt32(instance.Mode, dest);
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
     }
     /// <summary>

@@ -42,11 +42,11 @@ public sealed partial class GamePBSerializer : TypeModel{
 				}
 				{
 					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = instance;
-					string value = reader.ReadString();
+					string opponentName = reader.ReadString();
 					// A null string from the reader leaves the current OpponentName in place
 					// rather than clearing it.
-					if (value != null) {
-						_proto_.OpponentName = value;
+					if (opponentName != null) {
+						_proto_.OpponentName = opponentName;
 					}
 				}
 				continue;
@@ -88,21 +88,18 @@ public sealed partial class GamePBSerializer : TypeModel{
 		}
 		// Fields 1 to 3 are always written, even when zero. Negative values go out as 10-byte
 		// varints, for example -1 takes 10 bytes while 300 takes 2 (0xAC 0x02).
-		int value = instance.TaskID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value, writer);
-		int value2 = instance.TaskState;
+		ProtoWriter.WriteInt32(instance.TaskID, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value2, writer);
-		int value3 = instance.CurConditionCount;
+		ProtoWriter.WriteInt32(instance.TaskState, writer);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value3, writer);
-		int num = instance.Parameter;
+		ProtoWriter.WriteInt32(instance.CurConditionCount, writer);
+		int parameter = instance.Parameter;
 		// Parameter is the only field omitted when it is 0. A reader merging into an existing
 		// object keeps that object's old Parameter, because an absent field is never assigned.
-		if (num != 0) {
+		if (parameter != 0) {
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-			ProtoWriter.WriteInt32(num, writer);
+			ProtoWriter.WriteInt32(parameter, writer);
 		}
 		// Appending last writes back unknown fields captured by Read after the known ones.
 		ProtoWriter.AppendExtensionData(instance, writer);
@@ -170,41 +167,31 @@ public sealed partial class GamePBSerializer : TypeModel{
 		if ((object)instance.GetType() != (object)typeof(Protocol.ST_PlayerProfile_PB)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_PlayerProfile_PB), instance.GetType());
 		}
-		int value = instance.UID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value, writer);
+		ProtoWriter.WriteInt32(instance.UID, writer);
 		string name = instance.Name;
 		if (name != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(name, writer);
 		}
-		int value2 = instance.ArenaLevel;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value2, writer);
-		int value3 = instance.Honor;
+		ProtoWriter.WriteInt32(instance.ArenaLevel, writer);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value3, writer);
-		int value4 = instance.Level;
+		ProtoWriter.WriteInt32(instance.Honor, writer);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value4, writer);
-		int value5 = instance.WinCount;
+		ProtoWriter.WriteInt32(instance.Level, writer);
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value5, writer);
-		int value6 = instance.FavCard;
+		ProtoWriter.WriteInt32(instance.WinCount, writer);
 		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value6, writer);
-		int value7 = instance.ThreeCrownWin;
+		ProtoWriter.WriteInt32(instance.FavCard, writer);
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value7, writer);
-		int value8 = instance.OwnCard;
+		ProtoWriter.WriteInt32(instance.ThreeCrownWin, writer);
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value8, writer);
-		int value9 = instance.HistoryMaxHonor;
+		ProtoWriter.WriteInt32(instance.OwnCard, writer);
 		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value9, writer);
-		int value10 = instance.DonateCount;
+		ProtoWriter.WriteInt32(instance.HistoryMaxHonor, writer);
 		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value10, writer);
+		ProtoWriter.WriteInt32(instance.DonateCount, writer);
 		// Each card is its own length-delimited field 12. For example, the header byte is (12 <<
 		// 3) | 2 = 98, followed by the length and the card's bytes. A null list writes nothing,
 		// and an empty list also writes nothing.
@@ -225,15 +212,12 @@ public sealed partial class GamePBSerializer : TypeModel{
 			ProtoWriter.WriteFieldHeader(13, WireType.String, writer);
 			ProtoWriter.WriteString(allianceName, writer);
 		}
-		int value11 = instance.AlliancePosition;
 		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value11, writer);
-		int value12 = instance.AllianceIcon;
+		ProtoWriter.WriteInt32(instance.AlliancePosition, writer);
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value12, writer);
-		int value13 = instance.AllianceID;
+		ProtoWriter.WriteInt32(instance.AllianceIcon, writer);
 		ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value13, writer);
+		ProtoWriter.WriteInt32(instance.AllianceID, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	/// <summary>
@@ -260,9 +244,9 @@ public sealed partial class GamePBSerializer : TypeModel{
 				}
 				{
 					Protocol.ST_PlayerProfile_PB _proto_ = instance;
-					string value = reader.ReadString();
-					if (value != null) {
-						_proto_.Name = value;
+					string name = reader.ReadString();
+					if (name != null) {
+						_proto_.Name = name;
 					}
 				}
 				continue;
@@ -352,7 +336,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 					// FieldNumber is saved so that TryReadFieldHeader consumes only directly
 					// following field 12 entries. A card entry that appears after some other field
 					// comes back through this case on a later loop pass.
-					int num3 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do {
 						List<Protocol.ST_CardAssetEntry_PB> list = battleCardList;
 						// Each card is read as a fresh object bounded by its own sub-item.
@@ -362,7 +346,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 						ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(num3));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				continue;
 			case 13:
@@ -373,9 +357,9 @@ public sealed partial class GamePBSerializer : TypeModel{
 				}
 				{
 					Protocol.ST_PlayerProfile_PB _proto_ = instance;
-					string value2 = reader.ReadString();
-					if (value2 != null) {
-						_proto_.AllianceName = value2;
+					string allianceName = reader.ReadString();
+					if (allianceName != null) {
+						_proto_.AllianceName = allianceName;
 					}
 				}
 				continue;
@@ -426,23 +410,19 @@ public sealed partial class GamePBSerializer : TypeModel{
 		if ((object)instance.GetType() != (object)typeof(Protocol.ST_TournamentPlayer_PB)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentPlayer_PB), instance.GetType());
 		}
-		int value = instance.UID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value, writer);
-		int value2 = instance.CurHonorCount;
+		ProtoWriter.WriteInt32(instance.UID, writer);
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value2, writer);
-		int value3 = instance.PlayerLevel;
+		ProtoWriter.WriteInt32(instance.CurHonorCount, writer);
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value3, writer);
+		ProtoWriter.WriteInt32(instance.PlayerLevel, writer);
 		string playerName = instance.PlayerName;
 		if (playerName != null) {
 			ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
 			ProtoWriter.WriteString(playerName, writer);
 		}
-		int value4 = instance.AllianceID;
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value4, writer);
+		ProtoWriter.WriteInt32(instance.AllianceID, writer);
 		string allianceName = instance.AllianceName;
 		if (allianceName != null) {
 			ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
@@ -460,12 +440,10 @@ public sealed partial class GamePBSerializer : TypeModel{
 				ProtoWriter.EndSubItem(token, writer);
 			}
 		}
-		int value5 = instance.ClientDelay;
 		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value5, writer);
-		int value6 = instance.FavCard;
+		ProtoWriter.WriteInt32(instance.ClientDelay, writer);
 		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value6, writer);
+		ProtoWriter.WriteInt32(instance.FavCard, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	/// <summary>
@@ -508,9 +486,9 @@ public sealed partial class GamePBSerializer : TypeModel{
 				}
 				{
 					Protocol.ST_TournamentPlayer_PB _proto_ = instance;
-					string value = reader.ReadString();
-					if (value != null) {
-						_proto_.PlayerName = value;
+					string playerName = reader.ReadString();
+					if (playerName != null) {
+						_proto_.PlayerName = playerName;
 					}
 				}
 				continue;
@@ -530,9 +508,9 @@ public sealed partial class GamePBSerializer : TypeModel{
 				}
 				{
 					Protocol.ST_TournamentPlayer_PB _proto_ = instance;
-					string value2 = reader.ReadString();
-					if (value2 != null) {
-						_proto_.AllianceName = value2;
+					string allianceName = reader.ReadString();
+					if (allianceName != null) {
+						_proto_.AllianceName = allianceName;
 					}
 				}
 				continue;
@@ -549,7 +527,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 					}
 					// Consecutive field 7 entries are drained in this single loop.
 					// TryReadFieldHeader leaves any other header for the outer loop.
-					int num2 = reader.FieldNumber;
+					int fieldNumber = reader.FieldNumber;
 					do {
 						List<Protocol.ST_CardAssetEntry_PB> list = cardList;
 						SubItemToken token = ProtoReader.StartSubItem(reader);
@@ -557,7 +535,7 @@ public sealed partial class GamePBSerializer : TypeModel{
 						ProtoReader.EndSubItem(token, reader);
 						list.Add(item);
 					}
-					while (reader.TryReadFieldHeader(num2));
+					while (reader.TryReadFieldHeader(fieldNumber));
 				}
 				continue;
 			case 8:
@@ -599,26 +577,21 @@ public sealed partial class GamePBSerializer : TypeModel{
 		if ((object)instance.GetType() != (object)typeof(Protocol.ST_ClanCommonInfo_PB)) {
 			TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ClanCommonInfo_PB), instance.GetType());
 		}
-		int value = instance.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value, writer);
+		ProtoWriter.WriteInt32(instance.ClanID, writer);
 		string name = instance.Name;
 		if (name != null) {
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(name, writer);
 		}
-		int value2 = instance.Honor;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value2, writer);
-		int value3 = instance.Current;
+		ProtoWriter.WriteInt32(instance.Honor, writer);
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value3, writer);
-		int value4 = instance.Max;
+		ProtoWriter.WriteInt32(instance.Current, writer);
 		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value4, writer);
-		int value5 = instance.Tag;
+		ProtoWriter.WriteInt32(instance.Max, writer);
 		ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
-		ProtoWriter.WriteInt32(value5, writer);
+		ProtoWriter.WriteInt32(instance.Tag, writer);
 		ProtoWriter.AppendExtensionData(instance, writer);
 	}
 	/// <summary>
@@ -645,9 +618,9 @@ public sealed partial class GamePBSerializer : TypeModel{
 				}
 				{
 					Protocol.ST_ClanCommonInfo_PB _proto_ = instance;
-					string value = reader.ReadString();
-					if (value != null) {
-						_proto_.Name = value;
+					string name = reader.ReadString();
+					if (name != null) {
+						_proto_.Name = name;
 					}
 				}
 				continue;

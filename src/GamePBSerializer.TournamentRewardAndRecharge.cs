@@ -86,13 +86,13 @@ private static void Write(Protocol.MSG_S2T_QuitTournament_PB instance, ProtoBuf.
             // These writers only handle the exact declared type. A derived instance would have
             // members this code does not serialize, so it throws instead of silently losing data.
             if(instance.GetType() != typeof(Protocol.MSG_S2T_QuitTournament_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2T_QuitTournament_PB), instance.GetType()); }
-            int num = instance.UID;
+            int uid = instance.UID;
             // UID is written even when it is 0, so the field is always present on the wire. For
             // field 1 as a varint, the header byte is (1 << 3) | 0 = 8.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Negative ints are sign-extended to 64 bits as varints. For example, -1 takes 10
             // bytes, while 0 to 127 take 1 byte.
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
             // Extension data must come last so that known fields keep their order and the
             // round-tripped unknown fields follow them.
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -143,9 +143,8 @@ private static void Write(Protocol.MSG_S2T_ParpareTournamentBattle_PB instance, 
         {
             // Exact-type check, as in the other writers.
             if(instance.GetType() != typeof(Protocol.MSG_S2T_ParpareTournamentBattle_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2T_ParpareTournamentBattle_PB), instance.GetType()); }
-            int num = instance.UID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.UID, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -194,9 +193,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
 private static void Write(Protocol.MSG_S2T_RewardTournament_PB instance, ProtoBuf.ProtoWriter dest)
         {
             if(instance.GetType() != typeof(Protocol.MSG_S2T_RewardTournament_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2T_RewardTournament_PB), instance.GetType()); }
-            int num = instance.UID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.UID, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -246,19 +244,16 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
 private static void Write(Protocol.MSG_T2S_RewardTournament_PB instance, ProtoBuf.ProtoWriter dest)
         {
             if(instance.GetType() != typeof(Protocol.MSG_T2S_RewardTournament_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_T2S_RewardTournament_PB), instance.GetType()); }
-            int num = instance.UID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.UID, dest);
             // Round is always written, including 0, so a reader cannot tell "not sent" from "round
             // 0".
-            int num2 = instance.Round;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.Round, dest);
             // TournamentType is a plain int on the wire. Any value the sender holds passes through
             // unchecked.
-            int num3 = instance.TournamentType;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.TournamentType, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -327,30 +322,27 @@ private static void Write(Protocol.MSG_C2S_PreRecharge_PB instance, ProtoBuf.Pro
         {
             if(instance.GetType() != typeof(Protocol.MSG_C2S_PreRecharge_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_PreRecharge_PB), instance.GetType()); }
             // For field 1 as a varint, the header byte is 8.
-            int num = instance.ChannelID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.ChannelID, dest);
             {
                 // A null ProductId is omitted entirely. An empty string is still written, as
                 // header 18 followed by length 0.
-                string num1 = instance.ProductId;
-                if (null != num1)
+                string productId = instance.ProductId;
+                if (null != productId)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num1, dest);
+                    ProtoBuf.ProtoWriter.WriteString(productId, dest);
                 }
             }
             // TransactionID uses Fixed64, so it always takes 8 bytes plus a 1-byte header of (3 <<
             // 3) | 1 = 25, whatever its size. The reader must use ReadUInt64 under the same field
             // number.
-            ulong num2 = instance.TransactionID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Fixed64, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
+            ProtoBuf.ProtoWriter.WriteUInt64(instance.TransactionID, dest);
             // Amount is a signed varint. A negative amount costs 10 bytes and is not rejected
             // here.
-            int num3 = instance.Amount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.Amount, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
@@ -436,9 +428,8 @@ private static void Write(Protocol.MSG_S2C_PreRecharge_PB instance, ProtoBuf.Pro
         {
             if(instance.GetType() != typeof(Protocol.MSG_S2C_PreRecharge_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_PreRecharge_PB), instance.GetType()); }
             // ResultCode is always written, including 0.
-            int num = instance.ResultCode;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.ResultCode, dest);
             {
                 // CPOrderID and ProductId are skipped only when null. Empty strings are sent as
                 // zero-length fields.
@@ -458,12 +449,10 @@ private static void Write(Protocol.MSG_S2C_PreRecharge_PB instance, ProtoBuf.Pro
                 }
             }
             // Fixed64 again, with the header byte (4 << 3) | 1 = 33 followed by 8 bytes.
-            ulong num2 = instance.TransactionID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Fixed64, dest);
-            ProtoBuf.ProtoWriter.WriteUInt64(num2, dest);
-            int num3 = instance.Amount;
+            ProtoBuf.ProtoWriter.WriteUInt64(instance.TransactionID, dest);
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.Amount, dest);
             {
                 // Field 6 has a stricter rule than the other strings. Both null and empty are
                 // omitted, so a reader sees no field 6 at all and keeps its own value for it.
@@ -597,23 +586,20 @@ private static void Write(Protocol.MSG_C2S_SDKRecharge_PB instance, ProtoBuf.Pro
             {
                 // Each string field from here on (1, 5, 6, 7, 8) is omitted when null and sent as
                 // zero-length when empty.
-                string num = instance.CPOrderID;
-                if (null != num)
+                string cpOrderID = instance.CPOrderID;
+                if (null != cpOrderID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num, dest);
+                    ProtoBuf.ProtoWriter.WriteString(cpOrderID, dest);
                 }
             }
             // ChannelID, ResultCode and Amount are always written, even when 0.
-            int num1 = instance.ChannelID;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num1, dest);
-            int num2 = instance.ResultCode;
+            ProtoBuf.ProtoWriter.WriteInt32(instance.ChannelID, dest);
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num2, dest);
-            int num3 = instance.Amount;
+            ProtoBuf.ProtoWriter.WriteInt32(instance.ResultCode, dest);
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteInt32(num3, dest);
+            ProtoBuf.ProtoWriter.WriteInt32(instance.Amount, dest);
             {
                 // PurchaseTS is carried as a string, not a number, so it is passed through without
                 // parsing or range checks.
@@ -790,11 +776,11 @@ private static void Write(Protocol.MSG_S2C_SDKRecharge_PB instance, ProtoBuf.Pro
         {
             if(instance.GetType() != typeof(Protocol.MSG_S2C_SDKRecharge_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_SDKRecharge_PB), instance.GetType()); }
             {
-                string num = instance.ComsumeID;
-                if (null != num)
+                string comsumeID = instance.ComsumeID;
+                if (null != comsumeID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num, dest);
+                    ProtoBuf.ProtoWriter.WriteString(comsumeID, dest);
                 }
             }
             // When ComsumeID is null and there is no extension data, the message encodes to zero
@@ -854,13 +840,11 @@ private static void Write(Protocol.MSG_S2C_RechargeSuccess_PB instance, ProtoBuf
             if(instance.GetType() != typeof(Protocol.MSG_S2C_RechargeSuccess_PB)) { TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_RechargeSuccess_PB), instance.GetType()); }
             // A uint varint uses 7 bits per byte. For example, 300 takes 2 bytes and 0 takes 1
             // byte. It never grows to 10 bytes the way a negative int does.
-            uint num = instance.BuyCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(instance.BuyCount, dest);
             // GiveCount is always written, including 0.
-            uint num1 = instance.GiveCount;
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
-            ProtoBuf.ProtoWriter.WriteUInt32(num1, dest);
+            ProtoBuf.ProtoWriter.WriteUInt32(instance.GiveCount, dest);
             ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
         }
 
