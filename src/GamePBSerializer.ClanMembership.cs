@@ -165,7 +165,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				clanList = new List<ST_ClanCommonInfo_PB>();
 			}
-			// TryReadFieldHeader(num2) consumes the next header only when it carries the same
+			// TryReadFieldHeader(fieldNumber) consumes the next header only when it carries the same
 			// field number. For example, three adjacent field-1 entries are read in one pass of
 			// the do loop. An unknown field between them ends the inner loop, and the outer while
 			// handles it before re-entering here.
