@@ -37,9 +37,9 @@ public sealed partial class GamePBSerializer : TypeModel
 			// skipping or reordering the pair corrupts everything written after it.
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ST_ClanDetailInfo_PB clanInfo = obj.ClanInfo;
-			SubItemToken val = ProtoWriter.StartSubItem((object)clanInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem((object)clanInfo, writer);
 			GamePBSerializer.Write(clanInfo, writer);
-			ProtoWriter.EndSubItem(val, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		// This comes after the known fields, so unknown fields captured by an earlier Read are
 		// re-emitted at the end of the message.
@@ -60,10 +60,10 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_S2C_ClanAsset_PB mSG_S2C_ClanAsset_PB = (obj = new MSG_S2C_ClanAsset_PB());
+					MSG_S2C_ClanAsset_PB created = (obj = new MSG_S2C_ClanAsset_PB());
 					// NoteObject registers each new instance with the reader right after
 					// construction. Every creation path in these Read methods does the same.
-					ProtoReader.NoteObject((object)mSG_S2C_ClanAsset_PB, reader);
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				// Unrecognised field numbers are copied raw into the object's extension data,
 				// where the matching Write's AppendExtensionData reproduces them.
@@ -72,28 +72,28 @@ public sealed partial class GamePBSerializer : TypeModel
 			}
 			if (obj == null)
 			{
-				MSG_S2C_ClanAsset_PB mSG_S2C_ClanAsset_PB2 = (obj = new MSG_S2C_ClanAsset_PB());
-				ProtoReader.NoteObject((object)mSG_S2C_ClanAsset_PB2, reader);
+				MSG_S2C_ClanAsset_PB created = (obj = new MSG_S2C_ClanAsset_PB());
+				ProtoReader.NoteObject((object)created, reader);
 			}
-			MSG_S2C_ClanAsset_PB mSG_S2C_ClanAsset_PB3 = obj;
+			MSG_S2C_ClanAsset_PB target = obj;
 			// The current ClanInfo is handed to the nested Read so its fields are set on that
 			// instance. If field 1 arrives twice, the second occurrence updates the first object
 			// instead of discarding it.
 			object clanInfo = obj.ClanInfo;
-			SubItemToken val = ProtoReader.StartSubItem(reader);
-			object obj4 = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
-			ProtoReader.EndSubItem(val, reader);
+			SubItemToken token = ProtoReader.StartSubItem(reader);
+			object merged = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
+			ProtoReader.EndSubItem(token, reader);
 			// Only a non-null result from the nested Read replaces ClanInfo.
-			if (obj4 != null)
+			if (merged != null)
 			{
-				mSG_S2C_ClanAsset_PB3.ClanInfo = (ST_ClanDetailInfo_PB)obj4;
+				target.ClanInfo = (ST_ClanDetailInfo_PB)merged;
 			}
 		}
 		// Reaching here with obj still null means the message had no fields at all.
 		if (obj == null)
 		{
-			MSG_S2C_ClanAsset_PB mSG_S2C_ClanAsset_PB4 = (obj = new MSG_S2C_ClanAsset_PB());
-			ProtoReader.NoteObject((object)mSG_S2C_ClanAsset_PB4, reader);
+			MSG_S2C_ClanAsset_PB created = (obj = new MSG_S2C_ClanAsset_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -123,9 +123,9 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					ST_ClanCommonInfo_PB current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-					SubItemToken val = ProtoWriter.StartSubItem((object)current, writer);
+					SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
 					GamePBSerializer.Write(current, writer);
-					ProtoWriter.EndSubItem(val, writer);
+					ProtoWriter.EndSubItem(token, writer);
 				}
 			}
 			finally
@@ -149,16 +149,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_S2C_ClanList_PB mSG_S2C_ClanList_PB = (obj = new MSG_S2C_ClanList_PB());
-					ProtoReader.NoteObject((object)mSG_S2C_ClanList_PB, reader);
+					MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				MSG_S2C_ClanList_PB mSG_S2C_ClanList_PB2 = (obj = new MSG_S2C_ClanList_PB());
-				ProtoReader.NoteObject((object)mSG_S2C_ClanList_PB2, reader);
+				MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
+				ProtoReader.NoteObject((object)created, reader);
 			}
 			List<ST_ClanCommonInfo_PB> clanList = obj.ClanList;
 			if (clanList == null)
@@ -172,20 +172,20 @@ public sealed partial class GamePBSerializer : TypeModel
 			int fieldNumber = reader.FieldNumber;
 			do
 			{
-				List<ST_ClanCommonInfo_PB> obj2 = clanList;
-				SubItemToken val = ProtoReader.StartSubItem(reader);
+				List<ST_ClanCommonInfo_PB> list = clanList;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// Each element starts from null, so every entry becomes a fresh
 				// ST_ClanCommonInfo_PB added in wire order, with no merging between entries.
-				ST_ClanCommonInfo_PB obj3 = GamePBSerializer.Read((ST_ClanCommonInfo_PB)null, reader);
-				ProtoReader.EndSubItem(val, reader);
-				obj2.Add(obj3);
+				ST_ClanCommonInfo_PB item = GamePBSerializer.Read((ST_ClanCommonInfo_PB)null, reader);
+				ProtoReader.EndSubItem(token, reader);
+				list.Add(item);
 			}
 			while (reader.TryReadFieldHeader(fieldNumber));
 		}
 		if (obj == null)
 		{
-			MSG_S2C_ClanList_PB mSG_S2C_ClanList_PB3 = (obj = new MSG_S2C_ClanList_PB());
-			ProtoReader.NoteObject((object)mSG_S2C_ClanList_PB3, reader);
+			MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -221,16 +221,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_C2S_ClanDetailInfo_PB mSG_C2S_ClanDetailInfo_PB = (obj = new MSG_C2S_ClanDetailInfo_PB());
-					ProtoReader.NoteObject((object)mSG_C2S_ClanDetailInfo_PB, reader);
+					MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				MSG_C2S_ClanDetailInfo_PB mSG_C2S_ClanDetailInfo_PB2 = (obj = new MSG_C2S_ClanDetailInfo_PB());
-				ProtoReader.NoteObject((object)mSG_C2S_ClanDetailInfo_PB2, reader);
+				MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
+				ProtoReader.NoteObject((object)created, reader);
 			}
 			// ReadInt32 decodes the varint the writer produced with WriteInt32, including the
 			// ten-byte form of negative values.
@@ -238,8 +238,8 @@ public sealed partial class GamePBSerializer : TypeModel
 		}
 		if (obj == null)
 		{
-			MSG_C2S_ClanDetailInfo_PB mSG_C2S_ClanDetailInfo_PB3 = (obj = new MSG_C2S_ClanDetailInfo_PB());
-			ProtoReader.NoteObject((object)mSG_C2S_ClanDetailInfo_PB3, reader);
+			MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -259,9 +259,9 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ST_ClanDetailInfo_PB clanInfo = obj.ClanInfo;
-			SubItemToken val = ProtoWriter.StartSubItem((object)clanInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem((object)clanInfo, writer);
 			GamePBSerializer.Write(clanInfo, writer);
-			ProtoWriter.EndSubItem(val, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
 	}
@@ -279,31 +279,31 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_S2C_ClanDetailInfo_PB mSG_S2C_ClanDetailInfo_PB = (obj = new MSG_S2C_ClanDetailInfo_PB());
-					ProtoReader.NoteObject((object)mSG_S2C_ClanDetailInfo_PB, reader);
+					MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 				continue;
 			}
 			if (obj == null)
 			{
-				MSG_S2C_ClanDetailInfo_PB mSG_S2C_ClanDetailInfo_PB2 = (obj = new MSG_S2C_ClanDetailInfo_PB());
-				ProtoReader.NoteObject((object)mSG_S2C_ClanDetailInfo_PB2, reader);
+				MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
+				ProtoReader.NoteObject((object)created, reader);
 			}
-			MSG_S2C_ClanDetailInfo_PB mSG_S2C_ClanDetailInfo_PB3 = obj;
+			MSG_S2C_ClanDetailInfo_PB target = obj;
 			object clanInfo = obj.ClanInfo;
-			SubItemToken val = ProtoReader.StartSubItem(reader);
-			object obj4 = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
-			ProtoReader.EndSubItem(val, reader);
-			if (obj4 != null)
+			SubItemToken token = ProtoReader.StartSubItem(reader);
+			object merged = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
+			ProtoReader.EndSubItem(token, reader);
+			if (merged != null)
 			{
-				mSG_S2C_ClanDetailInfo_PB3.ClanInfo = (ST_ClanDetailInfo_PB)obj4;
+				target.ClanInfo = (ST_ClanDetailInfo_PB)merged;
 			}
 		}
 		if (obj == null)
 		{
-			MSG_S2C_ClanDetailInfo_PB mSG_S2C_ClanDetailInfo_PB4 = (obj = new MSG_S2C_ClanDetailInfo_PB());
-			ProtoReader.NoteObject((object)mSG_S2C_ClanDetailInfo_PB4, reader);
+			MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -351,40 +351,40 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						MSG_C2S_JoinClan_PB mSG_C2S_JoinClan_PB = (obj = new MSG_C2S_JoinClan_PB());
-						ProtoReader.NoteObject((object)mSG_C2S_JoinClan_PB, reader);
+						MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
 				}
 				if (obj == null)
 				{
-					MSG_C2S_JoinClan_PB mSG_C2S_JoinClan_PB2 = (obj = new MSG_C2S_JoinClan_PB());
-					ProtoReader.NoteObject((object)mSG_C2S_JoinClan_PB2, reader);
+					MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
-				MSG_C2S_JoinClan_PB mSG_C2S_JoinClan_PB3 = obj;
+				MSG_C2S_JoinClan_PB target = obj;
 				// Only a non-null string is assigned, so Tip keeps its prior value whenever
 				// ReadString yields null.
 				object tip = reader.ReadString();
 				if (tip != null)
 				{
-					mSG_C2S_JoinClan_PB3.Tip = (string)tip;
+					target.Tip = (string)tip;
 				}
 			}
 			else
 			{
 				if (obj == null)
 				{
-					MSG_C2S_JoinClan_PB mSG_C2S_JoinClan_PB4 = (obj = new MSG_C2S_JoinClan_PB());
-					ProtoReader.NoteObject((object)mSG_C2S_JoinClan_PB4, reader);
+					MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_C2S_JoinClan_PB mSG_C2S_JoinClan_PB5 = (obj = new MSG_C2S_JoinClan_PB());
-			ProtoReader.NoteObject((object)mSG_C2S_JoinClan_PB5, reader);
+			MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -426,16 +426,16 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						MSG_S2CL_QuitClan_PB mSG_S2CL_QuitClan_PB = (obj = new MSG_S2CL_QuitClan_PB());
-						ProtoReader.NoteObject((object)mSG_S2CL_QuitClan_PB, reader);
+						MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
 				}
 				if (obj == null)
 				{
-					MSG_S2CL_QuitClan_PB mSG_S2CL_QuitClan_PB2 = (obj = new MSG_S2CL_QuitClan_PB());
-					ProtoReader.NoteObject((object)mSG_S2CL_QuitClan_PB2, reader);
+					MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -443,16 +443,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_S2CL_QuitClan_PB mSG_S2CL_QuitClan_PB3 = (obj = new MSG_S2CL_QuitClan_PB());
-					ProtoReader.NoteObject((object)mSG_S2CL_QuitClan_PB3, reader);
+					MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_S2CL_QuitClan_PB mSG_S2CL_QuitClan_PB4 = (obj = new MSG_S2CL_QuitClan_PB());
-			ProtoReader.NoteObject((object)mSG_S2CL_QuitClan_PB4, reader);
+			MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -488,8 +488,8 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_CL2S_QuitClan_PB mSG_CL2S_QuitClan_PB = (obj = new MSG_CL2S_QuitClan_PB());
-					ProtoReader.NoteObject((object)mSG_CL2S_QuitClan_PB, reader);
+					MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 			}
@@ -497,16 +497,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_CL2S_QuitClan_PB mSG_CL2S_QuitClan_PB2 = (obj = new MSG_CL2S_QuitClan_PB());
-					ProtoReader.NoteObject((object)mSG_CL2S_QuitClan_PB2, reader);
+					MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_CL2S_QuitClan_PB mSG_CL2S_QuitClan_PB3 = (obj = new MSG_CL2S_QuitClan_PB());
-			ProtoReader.NoteObject((object)mSG_CL2S_QuitClan_PB3, reader);
+			MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -546,16 +546,16 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						MSG_C2S_KickMember_PB mSG_C2S_KickMember_PB = (obj = new MSG_C2S_KickMember_PB());
-						ProtoReader.NoteObject((object)mSG_C2S_KickMember_PB, reader);
+						MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
 				}
 				if (obj == null)
 				{
-					MSG_C2S_KickMember_PB mSG_C2S_KickMember_PB2 = (obj = new MSG_C2S_KickMember_PB());
-					ProtoReader.NoteObject((object)mSG_C2S_KickMember_PB2, reader);
+					MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -563,16 +563,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_C2S_KickMember_PB mSG_C2S_KickMember_PB3 = (obj = new MSG_C2S_KickMember_PB());
-					ProtoReader.NoteObject((object)mSG_C2S_KickMember_PB3, reader);
+					MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_C2S_KickMember_PB mSG_C2S_KickMember_PB4 = (obj = new MSG_C2S_KickMember_PB());
-			ProtoReader.NoteObject((object)mSG_C2S_KickMember_PB4, reader);
+			MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -611,16 +611,16 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						MSG_S2CL_KickMember_PB mSG_S2CL_KickMember_PB = (obj = new MSG_S2CL_KickMember_PB());
-						ProtoReader.NoteObject((object)mSG_S2CL_KickMember_PB, reader);
+						MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
 				}
 				if (obj == null)
 				{
-					MSG_S2CL_KickMember_PB mSG_S2CL_KickMember_PB2 = (obj = new MSG_S2CL_KickMember_PB());
-					ProtoReader.NoteObject((object)mSG_S2CL_KickMember_PB2, reader);
+					MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -628,16 +628,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_S2CL_KickMember_PB mSG_S2CL_KickMember_PB3 = (obj = new MSG_S2CL_KickMember_PB());
-					ProtoReader.NoteObject((object)mSG_S2CL_KickMember_PB3, reader);
+					MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_S2CL_KickMember_PB mSG_S2CL_KickMember_PB4 = (obj = new MSG_S2CL_KickMember_PB());
-			ProtoReader.NoteObject((object)mSG_S2CL_KickMember_PB4, reader);
+			MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -670,8 +670,8 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_CL2S_KickMember_PB mSG_CL2S_KickMember_PB = (obj = new MSG_CL2S_KickMember_PB());
-					ProtoReader.NoteObject((object)mSG_CL2S_KickMember_PB, reader);
+					MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 			}
@@ -679,16 +679,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_CL2S_KickMember_PB mSG_CL2S_KickMember_PB2 = (obj = new MSG_CL2S_KickMember_PB());
-					ProtoReader.NoteObject((object)mSG_CL2S_KickMember_PB2, reader);
+					MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_CL2S_KickMember_PB mSG_CL2S_KickMember_PB3 = (obj = new MSG_CL2S_KickMember_PB());
-			ProtoReader.NoteObject((object)mSG_CL2S_KickMember_PB3, reader);
+			MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -735,16 +735,16 @@ public sealed partial class GamePBSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							MSG_C2S_OpJoinClan_PB mSG_C2S_OpJoinClan_PB = (obj = new MSG_C2S_OpJoinClan_PB());
-							ProtoReader.NoteObject((object)mSG_C2S_OpJoinClan_PB, reader);
+							MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
+							ProtoReader.NoteObject((object)created, reader);
 						}
 						reader.AppendExtensionData((IExtensible)(object)obj);
 						continue;
 					}
 					if (obj == null)
 					{
-						MSG_C2S_OpJoinClan_PB mSG_C2S_OpJoinClan_PB2 = (obj = new MSG_C2S_OpJoinClan_PB());
-						ProtoReader.NoteObject((object)mSG_C2S_OpJoinClan_PB2, reader);
+						MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					obj.Allowed = reader.ReadBoolean();
 				}
@@ -752,8 +752,8 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						MSG_C2S_OpJoinClan_PB mSG_C2S_OpJoinClan_PB3 = (obj = new MSG_C2S_OpJoinClan_PB());
-						ProtoReader.NoteObject((object)mSG_C2S_OpJoinClan_PB3, reader);
+						MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					obj.EventID = reader.ReadInt32();
 				}
@@ -762,16 +762,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_C2S_OpJoinClan_PB mSG_C2S_OpJoinClan_PB4 = (obj = new MSG_C2S_OpJoinClan_PB());
-					ProtoReader.NoteObject((object)mSG_C2S_OpJoinClan_PB4, reader);
+					MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_C2S_OpJoinClan_PB mSG_C2S_OpJoinClan_PB5 = (obj = new MSG_C2S_OpJoinClan_PB());
-			ProtoReader.NoteObject((object)mSG_C2S_OpJoinClan_PB5, reader);
+			MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
@@ -821,16 +821,16 @@ public sealed partial class GamePBSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								MSG_S2CL_OpJoinClan_PB mSG_S2CL_OpJoinClan_PB = (obj = new MSG_S2CL_OpJoinClan_PB());
-								ProtoReader.NoteObject((object)mSG_S2CL_OpJoinClan_PB, reader);
+								MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
+								ProtoReader.NoteObject((object)created, reader);
 							}
 							reader.AppendExtensionData((IExtensible)(object)obj);
 							continue;
 						}
 						if (obj == null)
 						{
-							MSG_S2CL_OpJoinClan_PB mSG_S2CL_OpJoinClan_PB2 = (obj = new MSG_S2CL_OpJoinClan_PB());
-							ProtoReader.NoteObject((object)mSG_S2CL_OpJoinClan_PB2, reader);
+							MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
+							ProtoReader.NoteObject((object)created, reader);
 						}
 						obj.UID = reader.ReadInt32();
 					}
@@ -838,8 +838,8 @@ public sealed partial class GamePBSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							MSG_S2CL_OpJoinClan_PB mSG_S2CL_OpJoinClan_PB3 = (obj = new MSG_S2CL_OpJoinClan_PB());
-							ProtoReader.NoteObject((object)mSG_S2CL_OpJoinClan_PB3, reader);
+							MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
+							ProtoReader.NoteObject((object)created, reader);
 						}
 						obj.Allowed = reader.ReadBoolean();
 					}
@@ -848,8 +848,8 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						MSG_S2CL_OpJoinClan_PB mSG_S2CL_OpJoinClan_PB4 = (obj = new MSG_S2CL_OpJoinClan_PB());
-						ProtoReader.NoteObject((object)mSG_S2CL_OpJoinClan_PB4, reader);
+						MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
+						ProtoReader.NoteObject((object)created, reader);
 					}
 					obj.EventID = reader.ReadInt32();
 				}
@@ -858,16 +858,16 @@ public sealed partial class GamePBSerializer : TypeModel
 			{
 				if (obj == null)
 				{
-					MSG_S2CL_OpJoinClan_PB mSG_S2CL_OpJoinClan_PB5 = (obj = new MSG_S2CL_OpJoinClan_PB());
-					ProtoReader.NoteObject((object)mSG_S2CL_OpJoinClan_PB5, reader);
+					MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
+					ProtoReader.NoteObject((object)created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			MSG_S2CL_OpJoinClan_PB mSG_S2CL_OpJoinClan_PB6 = (obj = new MSG_S2CL_OpJoinClan_PB());
-			ProtoReader.NoteObject((object)mSG_S2CL_OpJoinClan_PB6, reader);
+			MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
+			ProtoReader.NoteObject((object)created, reader);
 		}
 		return obj;
 	}
