@@ -20,41 +20,41 @@ public sealed partial class GamePBSerializer : TypeModel{
 				// the reader before any field is assigned, so reference tracking sees the same
 				// object that is returned.
 				if ((object)instance == null) {
-					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentBattleRecordEntry_PB created = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Round = reader.ReadInt32();
 				continue;
 			case 2:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentBattleRecordEntry_PB created = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.State = reader.ReadInt32();
 				continue;
 			case 3:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentBattleRecordEntry_PB created = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
-					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = instance;
+					Protocol.ST_TournamentBattleRecordEntry_PB target = instance;
 					string opponentName = reader.ReadString();
 					// A null string from the reader leaves the current OpponentName in place
 					// rather than clearing it.
 					if (opponentName != null) {
-						_proto_.OpponentName = opponentName;
+						target.OpponentName = opponentName;
 					}
 				}
 				continue;
 			case 4:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentBattleRecordEntry_PB created = new Protocol.ST_TournamentBattleRecordEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.CardID = reader.ReadInt32();
 				continue;
@@ -62,18 +62,18 @@ public sealed partial class GamePBSerializer : TypeModel{
 			// This is reached only for field numbers the switch does not handle. The raw field is
 			// kept as extension data so it is written back unchanged on the next Write.
 			if ((object)instance == null) {
-				Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
-				ProtoReader.NoteObject(_proto_, reader);
-				instance = _proto_;
+				Protocol.ST_TournamentBattleRecordEntry_PB created = new Protocol.ST_TournamentBattleRecordEntry_PB();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData((IExtensible)instance);
 		}
 		// When no field was present the loop never creates an object. Creating it here keeps the
 		// result non-null.
 		if ((object)instance == null) {
-			Protocol.ST_TournamentBattleRecordEntry_PB _proto_ = new Protocol.ST_TournamentBattleRecordEntry_PB();
-			ProtoReader.NoteObject(_proto_, reader);
-			instance = _proto_;
+			Protocol.ST_TournamentBattleRecordEntry_PB created = new Protocol.ST_TournamentBattleRecordEntry_PB();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -114,48 +114,48 @@ public sealed partial class GamePBSerializer : TypeModel{
 			switch (num) {
 			case 1:
 				if ((object)instance == null) {
-					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TaskAssetEntry_PB created = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.TaskID = reader.ReadInt32();
 				continue;
 			case 2:
 				if ((object)instance == null) {
-					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TaskAssetEntry_PB created = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.TaskState = reader.ReadInt32();
 				continue;
 			case 3:
 				if ((object)instance == null) {
-					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TaskAssetEntry_PB created = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.CurConditionCount = reader.ReadInt32();
 				continue;
 			case 4:
 				if ((object)instance == null) {
-					Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TaskAssetEntry_PB created = new Protocol.ST_TaskAssetEntry_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Parameter = reader.ReadInt32();
 				continue;
 			}
 			if ((object)instance == null) {
-				Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
-				ProtoReader.NoteObject(_proto_, reader);
-				instance = _proto_;
+				Protocol.ST_TaskAssetEntry_PB created = new Protocol.ST_TaskAssetEntry_PB();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData((IExtensible)instance);
 		}
 		if ((object)instance == null) {
-			Protocol.ST_TaskAssetEntry_PB _proto_ = new Protocol.ST_TaskAssetEntry_PB();
-			ProtoReader.NoteObject(_proto_, reader);
-			instance = _proto_;
+			Protocol.ST_TaskAssetEntry_PB created = new Protocol.ST_TaskAssetEntry_PB();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -230,103 +230,103 @@ public sealed partial class GamePBSerializer : TypeModel{
 			switch (num) {
 			case 1:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.UID = reader.ReadInt32();
 				continue;
 			case 2:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
-					Protocol.ST_PlayerProfile_PB _proto_ = instance;
+					Protocol.ST_PlayerProfile_PB target = instance;
 					string name = reader.ReadString();
 					if (name != null) {
-						_proto_.Name = name;
+						target.Name = name;
 					}
 				}
 				continue;
 			case 3:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.ArenaLevel = reader.ReadInt32();
 				continue;
 			case 4:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Honor = reader.ReadInt32();
 				continue;
 			case 5:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Level = reader.ReadInt32();
 				continue;
 			case 6:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.WinCount = reader.ReadInt32();
 				continue;
 			case 7:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.FavCard = reader.ReadInt32();
 				continue;
 			case 8:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.ThreeCrownWin = reader.ReadInt32();
 				continue;
 			case 9:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.OwnCard = reader.ReadInt32();
 				continue;
 			case 10:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.HistoryMaxHonor = reader.ReadInt32();
 				continue;
 			case 11:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.DonateCount = reader.ReadInt32();
 				continue;
 			case 12:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
 					List<Protocol.ST_CardAssetEntry_PB> battleCardList = instance.BattleCardList;
@@ -351,54 +351,54 @@ public sealed partial class GamePBSerializer : TypeModel{
 				continue;
 			case 13:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
-					Protocol.ST_PlayerProfile_PB _proto_ = instance;
+					Protocol.ST_PlayerProfile_PB target = instance;
 					string allianceName = reader.ReadString();
 					if (allianceName != null) {
-						_proto_.AllianceName = allianceName;
+						target.AllianceName = allianceName;
 					}
 				}
 				continue;
 			case 14:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.AlliancePosition = reader.ReadInt32();
 				continue;
 			case 15:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.AllianceIcon = reader.ReadInt32();
 				continue;
 			case 16:
 				if ((object)instance == null) {
-					Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.AllianceID = reader.ReadInt32();
 				continue;
 			}
 			if ((object)instance == null) {
-				Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-				ProtoReader.NoteObject(_proto_, reader);
-				instance = _proto_;
+				Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData((IExtensible)instance);
 		}
 		if ((object)instance == null) {
-			Protocol.ST_PlayerProfile_PB _proto_ = new Protocol.ST_PlayerProfile_PB();
-			ProtoReader.NoteObject(_proto_, reader);
-			instance = _proto_;
+			Protocol.ST_PlayerProfile_PB created = new Protocol.ST_PlayerProfile_PB();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -456,69 +456,69 @@ public sealed partial class GamePBSerializer : TypeModel{
 			switch (num) {
 			case 1:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.UID = reader.ReadInt32();
 				continue;
 			case 2:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.CurHonorCount = reader.ReadInt32();
 				continue;
 			case 3:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.PlayerLevel = reader.ReadInt32();
 				continue;
 			case 4:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
-					Protocol.ST_TournamentPlayer_PB _proto_ = instance;
+					Protocol.ST_TournamentPlayer_PB target = instance;
 					string playerName = reader.ReadString();
 					if (playerName != null) {
-						_proto_.PlayerName = playerName;
+						target.PlayerName = playerName;
 					}
 				}
 				continue;
 			case 5:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.AllianceID = reader.ReadInt32();
 				continue;
 			case 6:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
-					Protocol.ST_TournamentPlayer_PB _proto_ = instance;
+					Protocol.ST_TournamentPlayer_PB target = instance;
 					string allianceName = reader.ReadString();
 					if (allianceName != null) {
-						_proto_.AllianceName = allianceName;
+						target.AllianceName = allianceName;
 					}
 				}
 				continue;
 			case 7:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
 					List<Protocol.ST_CardAssetEntry_PB> cardList = instance.CardList;
@@ -540,32 +540,32 @@ public sealed partial class GamePBSerializer : TypeModel{
 				continue;
 			case 8:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.ClientDelay = reader.ReadInt32();
 				continue;
 			case 9:
 				if ((object)instance == null) {
-					Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.FavCard = reader.ReadInt32();
 				continue;
 			}
 			if ((object)instance == null) {
-				Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-				ProtoReader.NoteObject(_proto_, reader);
-				instance = _proto_;
+				Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData((IExtensible)instance);
 		}
 		if ((object)instance == null) {
-			Protocol.ST_TournamentPlayer_PB _proto_ = new Protocol.ST_TournamentPlayer_PB();
-			ProtoReader.NoteObject(_proto_, reader);
-			instance = _proto_;
+			Protocol.ST_TournamentPlayer_PB created = new Protocol.ST_TournamentPlayer_PB();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}
@@ -604,70 +604,70 @@ public sealed partial class GamePBSerializer : TypeModel{
 			switch (num) {
 			case 1:
 				if ((object)instance == null) {
-					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.ClanID = reader.ReadInt32();
 				continue;
 			case 2:
 				if ((object)instance == null) {
-					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				{
-					Protocol.ST_ClanCommonInfo_PB _proto_ = instance;
+					Protocol.ST_ClanCommonInfo_PB target = instance;
 					string name = reader.ReadString();
 					if (name != null) {
-						_proto_.Name = name;
+						target.Name = name;
 					}
 				}
 				continue;
 			case 3:
 				if ((object)instance == null) {
-					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Honor = reader.ReadInt32();
 				continue;
 			case 4:
 				if ((object)instance == null) {
-					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Current = reader.ReadInt32();
 				continue;
 			case 5:
 				if ((object)instance == null) {
-					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Max = reader.ReadInt32();
 				continue;
 			case 6:
 				if ((object)instance == null) {
-					Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-					ProtoReader.NoteObject(_proto_, reader);
-					instance = _proto_;
+					Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+					ProtoReader.NoteObject(created, reader);
+					instance = created;
 				}
 				instance.Tag = reader.ReadInt32();
 				continue;
 			}
 			if ((object)instance == null) {
-				Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-				ProtoReader.NoteObject(_proto_, reader);
-				instance = _proto_;
+				Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+				ProtoReader.NoteObject(created, reader);
+				instance = created;
 			}
 			reader.AppendExtensionData((IExtensible)instance);
 		}
 		if ((object)instance == null) {
-			Protocol.ST_ClanCommonInfo_PB _proto_ = new Protocol.ST_ClanCommonInfo_PB();
-			ProtoReader.NoteObject(_proto_, reader);
-			instance = _proto_;
+			Protocol.ST_ClanCommonInfo_PB created = new Protocol.ST_ClanCommonInfo_PB();
+			ProtoReader.NoteObject(created, reader);
+			instance = created;
 		}
 		return instance;
 	}

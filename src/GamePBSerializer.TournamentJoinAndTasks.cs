@@ -40,17 +40,17 @@ public sealed partial class GamePBSerializer : TypeModel
                     // are filled, the same order every reader here follows.
                     ProtoReader.NoteObject(instance, source); 
                 }
-                List<Protocol.ST_TournamentDetailInfo_PB> __detailInfo_ExtensionList = instance.DetailInfo;
-                if (__detailInfo_ExtensionList == null)
+                List<Protocol.ST_TournamentDetailInfo_PB> detailInfo = instance.DetailInfo;
+                if (detailInfo == null)
                 {
-                    __detailInfo_ExtensionList = new List<ST_TournamentDetailInfo_PB>();
+                    detailInfo = new List<ST_TournamentDetailInfo_PB>();
                 }
                 // The current field number is captured so the inner loop can keep consuming
                 // back-to-back repeats of the same field without going back to the outer switch.
-                int __detailInfo_ExtensionList__fieldNumber = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<Protocol.ST_TournamentDetailInfo_PB> __detailInfo_ExtensionList_ = __detailInfo_ExtensionList;
+                    List<Protocol.ST_TournamentDetailInfo_PB> target = detailInfo;
                     // StartSubItem reads the length prefix and limits the reader to that nested
                     // message; EndSubItem must pair with it, or the outer stream position is
                     // wrong.
@@ -59,9 +59,9 @@ public sealed partial class GamePBSerializer : TypeModel
                     // merge into each other.
                     ST_TournamentDetailInfo_PB newer = Read((ST_TournamentDetailInfo_PB)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    __detailInfo_ExtensionList_.Add(newer);
+                    target.Add(newer);
                 }
-                while (source.TryReadFieldHeader(__detailInfo_ExtensionList__fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
                  continue;
             }
             // Reached for every field number other than 1.
@@ -95,15 +95,15 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_TournamentBasicInfo_PB), instance.GetType());
         }
-        ST_TournamentBasicInfo_PB __basicInfo_TempValue = instance.BasicInfo;
+        ST_TournamentBasicInfo_PB basicInfo = instance.BasicInfo;
         // A null BasicInfo omits field 1 entirely rather than writing an empty sub-message.
-        if (__basicInfo_TempValue != null)
+        if (basicInfo != null)
         {
             // WireType.String marks a length-delimited field; StartSubItem reserves space for the
             // length and EndSubItem fills it in once the nested bytes are written.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(__basicInfo_TempValue, dest);
-            Write(__basicInfo_TempValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(basicInfo, dest);
+            Write(basicInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         // Extension data is appended after the known fields, so unknown fields reappear at the end
@@ -127,17 +127,17 @@ public sealed partial class GamePBSerializer : TypeModel
                     instance = new MSG_S2C_TournamentBasicInfo_PB();
                     ProtoReader.NoteObject(instance, source); 
                 }
-                MSG_S2C_TournamentBasicInfo_PB __basicInfo_SingleObject = instance;
+                MSG_S2C_TournamentBasicInfo_PB target = instance;
                 // The existing value is passed into the nested Read, so a second field 1 in the
                 // same stream merges into the same object instead of discarding the first.
-                Protocol.ST_TournamentBasicInfo_PB __basicInfo_PremergeValue = instance.BasicInfo;
+                Protocol.ST_TournamentBasicInfo_PB basicInfo = instance.BasicInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                Protocol.ST_TournamentBasicInfo_PB __basicInfo_FinalValue = Read(__basicInfo_PremergeValue, source);
+                Protocol.ST_TournamentBasicInfo_PB merged = Read(basicInfo, source);
                 ProtoReader.EndSubItem(token, source);
                 // The property is assigned only when the nested Read returned a value.
-                if (__basicInfo_FinalValue != null)
+                if (merged != null)
                 {
-                    __basicInfo_SingleObject.BasicInfo = __basicInfo_FinalValue;
+                    target.BasicInfo = merged;
                 }
                 continue;
             default:
@@ -168,12 +168,12 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_TournamentDetailInfo_PB), instance.GetType());
         }
-        ST_TournamentDetailInfo_PB __detailInfo_TempValue = instance.DetailInfo;
-        if (__detailInfo_TempValue != null)
+        ST_TournamentDetailInfo_PB detailInfo = instance.DetailInfo;
+        if (detailInfo != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(__detailInfo_TempValue, dest);
-            Write(__detailInfo_TempValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(detailInfo, dest);
+            Write(detailInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -195,14 +195,14 @@ public sealed partial class GamePBSerializer : TypeModel
                     instance = new MSG_S2C_TournamentDetailInfo_PB();
                     ProtoReader.NoteObject(instance, source); 
                 }
-                MSG_S2C_TournamentDetailInfo_PB __detailInfo_SingleObject = instance;
-                Protocol.ST_TournamentDetailInfo_PB __detailInfo_PremergeValue = instance.DetailInfo;
+                MSG_S2C_TournamentDetailInfo_PB target = instance;
+                Protocol.ST_TournamentDetailInfo_PB detailInfo = instance.DetailInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                Protocol.ST_TournamentDetailInfo_PB __detailInfo_FinalValue = Read(__detailInfo_PremergeValue, source);
+                Protocol.ST_TournamentDetailInfo_PB merged = Read(detailInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                if (__detailInfo_FinalValue != null)
+                if (merged != null)
                 {
-                    __detailInfo_SingleObject.DetailInfo = __detailInfo_FinalValue;
+                    target.DetailInfo = merged;
                 }
                 continue;
             default:
@@ -234,11 +234,11 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_JoinTournament_PB), instance.GetType());
         }
         {
-            int __tournamentType_TempValue = instance.TournamentType;
+            int tournamentType = instance.TournamentType;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // WriteInt32 emits a plain varint; by the protobuf encoding rules a negative value
             // such as -1 takes ten bytes.
-            ProtoWriter.WriteInt32(__tournamentType_TempValue, dest);
+            ProtoWriter.WriteInt32(tournamentType, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -291,14 +291,14 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2M_ReqPlayerProfile_PB), instance.GetType());
         }
         {
-            int __srcUID_TempValue = instance.SrcUID;
+            int srcUID = instance.SrcUID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__srcUID_TempValue, dest);
+            ProtoWriter.WriteInt32(srcUID, dest);
         }
         {
-            int __targetUID_TempValue = instance.TargetUID;
+            int targetUID = instance.TargetUID;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__targetUID_TempValue, dest);
+            ProtoWriter.WriteInt32(targetUID, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -362,14 +362,14 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_M2S_ReqPlayerProfile_PB), instance.GetType());
         }
         {
-            int __srcUID_TempValue = instance.SrcUID;
+            int srcUID = instance.SrcUID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__srcUID_TempValue, dest);
+            ProtoWriter.WriteInt32(srcUID, dest);
         }
         {
-            int __targetUID_TempValue = instance.TargetUID;
+            int targetUID = instance.TargetUID;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__targetUID_TempValue, dest);
+            ProtoWriter.WriteInt32(targetUID, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -429,16 +429,16 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2M_RltPlayerProfile_PB), instance.GetType());
         }
         {
-            int __srcUID_TempValue = instance.SrcUID;
+            int srcUID = instance.SrcUID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__srcUID_TempValue, dest);
+            ProtoWriter.WriteInt32(srcUID, dest);
         }
-        Protocol.ST_PlayerProfile_PB __profile_TempValue = instance.Profile;
-        if (__profile_TempValue != null)
+        Protocol.ST_PlayerProfile_PB profile = instance.Profile;
+        if (profile != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(__profile_TempValue, dest);
-            Write(__profile_TempValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, dest);
+            Write(profile, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -470,16 +470,16 @@ public sealed partial class GamePBSerializer : TypeModel
                     instance = new MSG_S2M_RltPlayerProfile_PB();
                     ProtoReader.NoteObject(instance, source); 
                 }
-                MSG_S2M_RltPlayerProfile_PB __profile_SingleObject = instance;
+                MSG_S2M_RltPlayerProfile_PB target = instance;
                 // Passing the current Profile into the nested Read makes repeated field 2 entries
                 // merge into one profile object.
-                Protocol.ST_PlayerProfile_PB __profile_PremergeValue = instance.Profile;
+                Protocol.ST_PlayerProfile_PB profile = instance.Profile;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                Protocol.ST_PlayerProfile_PB __profile_FinalValue = Read(__profile_PremergeValue, source);
+                Protocol.ST_PlayerProfile_PB merged = Read(profile, source);
                 ProtoReader.EndSubItem(token, source);
-                if (__profile_FinalValue != null)
+                if (merged != null)
                 {
-                    __profile_SingleObject.Profile = __profile_FinalValue;
+                    target.Profile = merged;
                 }
                 continue;
             default:
@@ -511,16 +511,16 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_M2S_RltPlayerProfile_PB), instance.GetType());
         }
         {
-            int __srcUID_TempValue = instance.SrcUID;
+            int srcUID = instance.SrcUID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__srcUID_TempValue, dest);
+            ProtoWriter.WriteInt32(srcUID, dest);
         }
-        Protocol.ST_PlayerProfile_PB __profile_TempValue = instance.Profile;
-        if (__profile_TempValue != null)
+        Protocol.ST_PlayerProfile_PB profile = instance.Profile;
+        if (profile != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(__profile_TempValue, dest);
-            Write(__profile_TempValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(profile, dest);
+            Write(profile, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -551,14 +551,14 @@ public sealed partial class GamePBSerializer : TypeModel
                     instance = new MSG_M2S_RltPlayerProfile_PB();
                     ProtoReader.NoteObject(instance, source); 
                 }
-                MSG_M2S_RltPlayerProfile_PB __profile_SingleObject = instance;
-                Protocol.ST_PlayerProfile_PB __profile_PremergeValue = instance.Profile;
+                MSG_M2S_RltPlayerProfile_PB target = instance;
+                Protocol.ST_PlayerProfile_PB profile = instance.Profile;
                 SubItemToken token = ProtoReader.StartSubItem(source);
-                Protocol.ST_PlayerProfile_PB __profile_FinalValue = Read(__profile_PremergeValue, source);
+                Protocol.ST_PlayerProfile_PB merged = Read(profile, source);
                 ProtoReader.EndSubItem(token, source);
-                if (__profile_FinalValue != null)
+                if (merged != null)
                 {
-                    __profile_SingleObject.Profile = __profile_FinalValue;
+                    target.Profile = merged;
                 }
                 continue;
             default:
@@ -590,19 +590,19 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_TaskAssetInfo_PB), instance.GetType());
         }
-        List<Protocol.ST_TaskAssetEntry_PB> __taskList_TempValue = instance.TaskList;
+        List<Protocol.ST_TaskAssetEntry_PB> taskList = instance.TaskList;
         // A null list writes no field 1 at all, and so does an empty list, since the loop body
         // never runs.
-        if (__taskList_TempValue != null)
+        if (taskList != null)
         {
-            List<Protocol.ST_TaskAssetEntry_PB> __taskList_ExpandedCollection = __taskList_TempValue;
-            foreach (Protocol.ST_TaskAssetEntry_PB _loopObject in __taskList_ExpandedCollection)
+            List<Protocol.ST_TaskAssetEntry_PB> target = taskList;
+            foreach (Protocol.ST_TaskAssetEntry_PB item in target)
             {
                 // The header is written inside the loop because every element needs its own field
                 // number and length prefix.
                 ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-                SubItemToken token = ProtoWriter.StartSubItem(_loopObject, dest);
-                Write(_loopObject, dest);
+                SubItemToken token = ProtoWriter.StartSubItem(item, dest);
+                Write(item, dest);
                 ProtoWriter.EndSubItem(token, dest);
             }
         }
@@ -626,25 +626,25 @@ public sealed partial class GamePBSerializer : TypeModel
                     instance = new MSG_S2C_TaskAssetInfo_PB();
                     ProtoReader.NoteObject(instance, source); 
                 }
-                List<Protocol.ST_TaskAssetEntry_PB> __taskList_ExtensionList = instance.TaskList;
-                if (__taskList_ExtensionList == null)
+                List<Protocol.ST_TaskAssetEntry_PB> taskList = instance.TaskList;
+                if (taskList == null)
                 {
-                    __taskList_ExtensionList = new List<Protocol.ST_TaskAssetEntry_PB>();
+                    taskList = new List<Protocol.ST_TaskAssetEntry_PB>();
                 }
                 // Captured so TryReadFieldHeader can stop as soon as a different field number
                 // follows.
-                int __taskList_ExtensionList__fieldNumber = source.FieldNumber;
+                int fieldNumber = source.FieldNumber;
                 do
                 {
-                    List<Protocol.ST_TaskAssetEntry_PB> __taskList_ExtensionList_ = __taskList_ExtensionList;
+                    List<Protocol.ST_TaskAssetEntry_PB> target = taskList;
                     SubItemToken token = ProtoReader.StartSubItem(source);
                     // Null input makes each element a new ST_TaskAssetEntry_PB rather than a merge
                     // target.
                     Protocol.ST_TaskAssetEntry_PB newer = Read((Protocol.ST_TaskAssetEntry_PB)null, source);
                     ProtoReader.EndSubItem(token, source);
-                    __taskList_ExtensionList_.Add(newer);
+                    target.Add(newer);
                 }
-                while (source.TryReadFieldHeader(__taskList_ExtensionList__fieldNumber));
+                while (source.TryReadFieldHeader(fieldNumber));
                  continue;
             default:
                 if (instance == null)
@@ -675,9 +675,9 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_TaskReward_PB), instance.GetType());
         }
         {
-            int __taskID_TempValue = instance.TaskID;
+            int taskID = instance.TaskID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__taskID_TempValue, dest);
+            ProtoWriter.WriteInt32(taskID, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
     }
@@ -729,16 +729,16 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2T_JoinTournament_PB), instance.GetType());
         }
         {
-            int __Level_TempValue = instance.Level;
+            int level = instance.Level;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__Level_TempValue, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
-        Protocol.ST_TournamentPlayer_PB __playerInfo_TempValue = instance.PlayerInfo;
-        if (__playerInfo_TempValue != null)
+        Protocol.ST_TournamentPlayer_PB playerInfo = instance.PlayerInfo;
+        if (playerInfo != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-            SubItemToken token = ProtoWriter.StartSubItem(__playerInfo_TempValue, dest);
-            Write(__playerInfo_TempValue, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(playerInfo, dest);
+            Write(playerInfo, dest);
             ProtoWriter.EndSubItem(token, dest);
         }
         ProtoWriter.AppendExtensionData(instance, dest);
@@ -768,16 +768,16 @@ public sealed partial class GamePBSerializer : TypeModel
                     instance = new MSG_S2T_JoinTournament_PB();
                     ProtoReader.NoteObject(instance, source); 
                 }
-                MSG_S2T_JoinTournament_PB __playerInfo_SingleObject = instance;
-                Protocol.ST_TournamentPlayer_PB __playerInfo_PremergeValue = instance.PlayerInfo;
+                MSG_S2T_JoinTournament_PB target = instance;
+                Protocol.ST_TournamentPlayer_PB playerInfo = instance.PlayerInfo;
                 SubItemToken token = ProtoReader.StartSubItem(source);
                 // The nested reader receives the current PlayerInfo, so it fills that object
                 // instead of replacing it when one exists.
-                Protocol.ST_TournamentPlayer_PB __playerInfo_FinalValue = Read(__playerInfo_PremergeValue, source);
+                Protocol.ST_TournamentPlayer_PB merged = Read(playerInfo, source);
                 ProtoReader.EndSubItem(token, source);
-                if (__playerInfo_FinalValue != null)
+                if (merged != null)
                 {
-                    __playerInfo_SingleObject.PlayerInfo = __playerInfo_FinalValue;
+                    target.PlayerInfo = merged;
                 }
                 continue;
             default:
@@ -807,21 +807,21 @@ public sealed partial class GamePBSerializer : TypeModel
             TypeModel.ThrowUnexpectedSubtype(typeof(MSG_T2S_JoinTournament_PB), instance.GetType());
         }
         {
-            int __UID_TempValue = instance.UID;
+            int uid = instance.UID;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__UID_TempValue, dest);
+            ProtoWriter.WriteInt32(uid, dest);
         }
         {
-            int __Level_TempValue = instance.Level;
+            int level = instance.Level;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-            ProtoWriter.WriteInt32(__Level_TempValue, dest);
+            ProtoWriter.WriteInt32(level, dest);
         }
         {
-            bool __Success_TempValue = instance.Success;
+            bool success = instance.Success;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             // A bool goes out as a varint, so true is written as 1 and false as 0, each in a
             // single byte.
-            ProtoWriter.WriteBoolean(__Success_TempValue, dest);
+            ProtoWriter.WriteBoolean(success, dest);
         }
         // Extension data goes last, after all three known fields.
         ProtoWriter.AppendExtensionData(instance, dest);

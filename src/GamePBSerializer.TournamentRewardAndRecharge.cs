@@ -21,11 +21,11 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                             // caller's instance untouched when it is not null, and creates one
                             // exactly once when it is.
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
+                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
                                 // NoteObject registers the new object with the reader before any
                                 // field is assigned. Reference tracking can then resolve the
                                 // object even while it is still being filled.
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Field 1 is a varint. It must stay paired with a Variant header and
                             // WriteInt32 on the sending side, or the numbers will not line up.
@@ -35,8 +35,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.Level = source.ReadInt32();
                             break;
@@ -44,8 +44,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Field 3 is a varint bool, where 0 is false and any other value is
                             // true.
@@ -57,8 +57,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // The stored bytes are written back by ProtoWriter.AppendExtensionData
                             // when the object is serialized again, so unknown fields survive a
@@ -71,8 +71,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
             // An empty message (zero bytes) never enters the switch. This fallback makes the
             // method always return a non-null object with default field values.
             if(instance == null) {
-                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -110,8 +110,8 @@ private static Protocol.MSG_S2T_QuitTournament_PB Read(Protocol.MSG_S2T_QuitTour
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_QuitTournament_PB __newItem = new Protocol.MSG_S2T_QuitTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2T_QuitTournament_PB created = new Protocol.MSG_S2T_QuitTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -119,8 +119,8 @@ private static Protocol.MSG_S2T_QuitTournament_PB Read(Protocol.MSG_S2T_QuitTour
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_QuitTournament_PB __newItem = new Protocol.MSG_S2T_QuitTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2T_QuitTournament_PB created = new Protocol.MSG_S2T_QuitTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -129,8 +129,8 @@ private static Protocol.MSG_S2T_QuitTournament_PB Read(Protocol.MSG_S2T_QuitTour
             }
             // Guarantees a non-null result for an empty payload.
             if(instance == null) {
-                Protocol.MSG_S2T_QuitTournament_PB __newItem = new Protocol.MSG_S2T_QuitTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_S2T_QuitTournament_PB created = new Protocol.MSG_S2T_QuitTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -163,8 +163,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_ParpareTournamentBattle_PB __newItem = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2T_ParpareTournamentBattle_PB created = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -172,8 +172,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_ParpareTournamentBattle_PB __newItem = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2T_ParpareTournamentBattle_PB created = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -181,8 +181,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2T_ParpareTournamentBattle_PB __newItem = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_S2T_ParpareTournamentBattle_PB created = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -213,8 +213,8 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_RewardTournament_PB __newItem = new Protocol.MSG_S2T_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2T_RewardTournament_PB created = new Protocol.MSG_S2T_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -222,8 +222,8 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_RewardTournament_PB __newItem = new Protocol.MSG_S2T_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2T_RewardTournament_PB created = new Protocol.MSG_S2T_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -231,8 +231,8 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2T_RewardTournament_PB __newItem = new Protocol.MSG_S2T_RewardTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_S2T_RewardTournament_PB created = new Protocol.MSG_S2T_RewardTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -272,8 +272,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -281,8 +281,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.Round = source.ReadInt32();
                             break;
@@ -290,8 +290,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.TournamentType = source.ReadInt32();
                             break;
@@ -299,8 +299,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -308,8 +308,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                 }
             }
             if(instance == null) {
-                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -360,8 +360,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.ChannelID = source.ReadInt32();
                             break;
@@ -369,25 +369,25 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // A local alias is taken, and the assignment is made only when
                             // ReadString gives a non-null value. Otherwise the existing ProductId
                             // is left as it was.
-                            Protocol.MSG_C2S_PreRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_C2S_PreRecharge_PB target = instance;
+                            string productId = source.ReadString();
+                            if (null != productId)
                             {
-                                __typed.ProductId = __typed_val;
+                                target.ProductId = productId;
                             }
                             break;
                         }
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Must match the Fixed64 wire type used by the writer for field 3.
                             instance.TransactionID = source.ReadUInt64();
@@ -396,8 +396,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 4:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.Amount = source.ReadInt32();
                             break;
@@ -405,8 +405,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -414,8 +414,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                 }
             }
             if(instance == null) {
-                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -433,19 +433,19 @@ private static void Write(Protocol.MSG_S2C_PreRecharge_PB instance, ProtoBuf.Pro
             {
                 // CPOrderID and ProductId are skipped only when null. Empty strings are sent as
                 // zero-length fields.
-                string num1 = instance.CPOrderID;
-                if (null != num1)
+                string cpOrderID = instance.CPOrderID;
+                if (null != cpOrderID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num1, dest);
+                    ProtoBuf.ProtoWriter.WriteString(cpOrderID, dest);
                 }
             }
             {
-                string num1 = instance.ProductId;
-                if (null != num1)
+                string productId = instance.ProductId;
+                if (null != productId)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num1, dest);
+                    ProtoBuf.ProtoWriter.WriteString(productId, dest);
                 }
             }
             // Fixed64 again, with the header byte (4 << 3) | 1 = 33 followed by 8 bytes.
@@ -456,15 +456,15 @@ private static void Write(Protocol.MSG_S2C_PreRecharge_PB instance, ProtoBuf.Pro
             {
                 // Field 6 has a stricter rule than the other strings. Both null and empty are
                 // omitted, so a reader sees no field 6 at all and keeps its own value for it.
-                string num1 = instance.secret;
-                if (null != num1)
+                string secret = instance.secret;
+                if (null != secret)
                 {
                     // This empty check is why an empty value never reaches the wire for field 6,
                     // unlike fields 2 and 3.
-                    if (!String.IsNullOrEmpty(num1))
+                    if (!String.IsNullOrEmpty(secret))
                     {
                         ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                        ProtoBuf.ProtoWriter.WriteString(num1, dest);
+                        ProtoBuf.ProtoWriter.WriteString(secret, dest);
                     }
                 }
             }
@@ -486,8 +486,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.ResultCode = source.ReadInt32();
                             break;
@@ -495,38 +495,38 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // The string is assigned only when non-null, so a pre-set value on a
                             // supplied instance is kept otherwise.
-                            Protocol.MSG_S2C_PreRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_S2C_PreRecharge_PB target = instance;
+                            string cpOrderID = source.ReadString();
+                            if (null != cpOrderID)
                             {
-                                __typed.CPOrderID = __typed_val;
+                                target.CPOrderID = cpOrderID;
                             }
                             break;
                         }
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
-                            Protocol.MSG_S2C_PreRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_S2C_PreRecharge_PB target = instance;
+                            string productId = source.ReadString();
+                            if (null != productId)
                             {
-                                __typed.ProductId = __typed_val;
+                                target.ProductId = productId;
                             }
                             break;
                         }
                     case 4:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Read as Fixed64 to match the writer's field 4.
                             instance.TransactionID = source.ReadUInt64();
@@ -535,8 +535,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 5:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.Amount = source.ReadInt32();
                             break;
@@ -544,24 +544,24 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 6:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Field 6 is stored as received. Because the writer never sends it
                             // empty, an absent field leaves the instance's value unchanged.
-                            Protocol.MSG_S2C_PreRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_S2C_PreRecharge_PB target = instance;
+                            string secret = source.ReadString();
+                            if (null != secret)
                             {
-                                __typed.secret = __typed_val;
+                                target.secret = secret;
                             }
                             break;
                         }
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -569,8 +569,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -603,37 +603,37 @@ private static void Write(Protocol.MSG_C2S_SDKRecharge_PB instance, ProtoBuf.Pro
             {
                 // PurchaseTS is carried as a string, not a number, so it is passed through without
                 // parsing or range checks.
-                string num4 = instance.PurchaseTS;
-                if (null != num4)
+                string purchaseTS = instance.PurchaseTS;
+                if (null != purchaseTS)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num4, dest);
+                    ProtoBuf.ProtoWriter.WriteString(purchaseTS, dest);
                 }
             }
             {
                 // ProductID here is a separate member from ProductId in the pre-recharge types.
                 // Each type keeps its own spelling.
-                string num4 = instance.ProductID;
-                if (null != num4)
+                string productID = instance.ProductID;
+                if (null != productID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num4, dest);
+                    ProtoBuf.ProtoWriter.WriteString(productID, dest);
                 }
             }
             {
-                string num4 = instance.ChannelOrderID;
-                if (null != num4)
+                string channelOrderID = instance.ChannelOrderID;
+                if (null != channelOrderID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num4, dest);
+                    ProtoBuf.ProtoWriter.WriteString(channelOrderID, dest);
                 }
             }
             {
-                string num4 = instance.PurchaseID;
-                if (null != num4)
+                string purchaseID = instance.PurchaseID;
+                if (null != purchaseID)
                 {
                     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.String, dest);
-                    ProtoBuf.ProtoWriter.WriteString(num4, dest);
+                    ProtoBuf.ProtoWriter.WriteString(purchaseID, dest);
                 }
             }
             // Extension data follows field 8.
@@ -655,23 +655,23 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Null-guarded assignment, as in the other string fields.
-                            Protocol.MSG_C2S_SDKRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_C2S_SDKRecharge_PB target = instance;
+                            string cpOrderID = source.ReadString();
+                            if (null != cpOrderID)
                             {
-                                __typed.CPOrderID = __typed_val;
+                                target.CPOrderID = cpOrderID;
                             }
                             break;
                         }
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.ChannelID = source.ReadInt32();
                             break;
@@ -679,8 +679,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.ResultCode = source.ReadInt32();
                             break;
@@ -688,8 +688,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 4:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.Amount = source.ReadInt32();
                             break;
@@ -697,64 +697,64 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 5:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
-                            Protocol.MSG_C2S_SDKRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_C2S_SDKRecharge_PB target = instance;
+                            string purchaseTS = source.ReadString();
+                            if (null != purchaseTS)
                             {
-                                __typed.PurchaseTS = __typed_val;
+                                target.PurchaseTS = purchaseTS;
                             }
                             break;
                         }
                     case 6:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
-                            Protocol.MSG_C2S_SDKRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_C2S_SDKRecharge_PB target = instance;
+                            string productID = source.ReadString();
+                            if (null != productID)
                             {
-                                __typed.ProductID = __typed_val;
+                                target.ProductID = productID;
                             }
                             break;
                         }
                     case 7:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
-                            Protocol.MSG_C2S_SDKRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_C2S_SDKRecharge_PB target = instance;
+                            string channelOrderID = source.ReadString();
+                            if (null != channelOrderID)
                             {
-                                __typed.ChannelOrderID = __typed_val;
+                                target.ChannelOrderID = channelOrderID;
                             }
                             break;
                         }
                     case 8:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
-                            Protocol.MSG_C2S_SDKRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_C2S_SDKRecharge_PB target = instance;
+                            string purchaseID = source.ReadString();
+                            if (null != purchaseID)
                             {
-                                __typed.PurchaseID = __typed_val;
+                                target.PurchaseID = purchaseID;
                             }
                             break;
                         }
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -762,8 +762,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                 }
             }
             if(instance == null) {
-                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -802,22 +802,22 @@ private static Protocol.MSG_S2C_SDKRecharge_PB Read(Protocol.MSG_S2C_SDKRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_SDKRecharge_PB __newItem = new Protocol.MSG_S2C_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_SDKRecharge_PB created = new Protocol.MSG_S2C_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
-                            Protocol.MSG_S2C_SDKRecharge_PB __typed = instance;
-                            string __typed_val = source.ReadString();
-                            if (null != __typed_val)
+                            Protocol.MSG_S2C_SDKRecharge_PB target = instance;
+                            string comsumeID = source.ReadString();
+                            if (null != comsumeID)
                             {
-                                __typed.ComsumeID = __typed_val;
+                                target.ComsumeID = comsumeID;
                             }
                             break;
                         }
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_SDKRecharge_PB __newItem = new Protocol.MSG_S2C_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_SDKRecharge_PB created = new Protocol.MSG_S2C_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -826,8 +826,8 @@ private static Protocol.MSG_S2C_SDKRecharge_PB Read(Protocol.MSG_S2C_SDKRecharge
             }
             // An empty payload still yields a non-null object here.
             if(instance == null) {
-                Protocol.MSG_S2C_SDKRecharge_PB __newItem = new Protocol.MSG_S2C_SDKRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_S2C_SDKRecharge_PB created = new Protocol.MSG_S2C_SDKRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
@@ -862,8 +862,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             // Must stay ReadUInt32 to match WriteUInt32. A value above uint range
                             // from another sender would not fit this member.
@@ -873,8 +873,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             instance.GiveCount = source.ReadUInt32();
                             break;
@@ -882,8 +882,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -891,8 +891,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
+                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
             }
             return instance;
         }
