@@ -50,18 +50,18 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_S2C_ArenaChange_PB)(obj2 = new MSG_S2C_ArenaChange_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_S2C_ArenaChange_PB)(created = new MSG_S2C_ArenaChange_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.NewLevel = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object obj3;
-					  value = (MSG_S2C_ArenaChange_PB)(obj3 = new MSG_S2C_ArenaChange_PB());
-					  ProtoReader.NoteObject(obj3, source);
+					  object created;
+					  value = (MSG_S2C_ArenaChange_PB)(created = new MSG_S2C_ArenaChange_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  // Any field number not handled above is copied into the object's extension
 				  // storage instead of being dropped, so a later Write can send it back out
@@ -74,9 +74,9 @@
 		  // caller still gets a default instance rather than null.
 		  if (value == null)
 		  {
-			  object obj4;
-			  value = (MSG_S2C_ArenaChange_PB)(obj4 = new MSG_S2C_ArenaChange_PB());
-			  ProtoReader.NoteObject(obj4, source);
+			  object created;
+			  value = (MSG_S2C_ArenaChange_PB)(created = new MSG_S2C_ArenaChange_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -126,9 +126,9 @@
 			  default:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_S2C_AddGoldAnimation_PB)(obj2 = new MSG_S2C_AddGoldAnimation_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_S2C_AddGoldAnimation_PB)(created = new MSG_S2C_AddGoldAnimation_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -136,9 +136,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj3;
-			  value = (MSG_S2C_AddGoldAnimation_PB)(obj3 = new MSG_S2C_AddGoldAnimation_PB());
-			  ProtoReader.NoteObject(obj3, source);
+			  object created;
+			  value = (MSG_S2C_AddGoldAnimation_PB)(created = new MSG_S2C_AddGoldAnimation_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -181,9 +181,9 @@
 			  default:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_S2C_AddExpAnimation_PB)(obj2 = new MSG_S2C_AddExpAnimation_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_S2C_AddExpAnimation_PB)(created = new MSG_S2C_AddExpAnimation_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -191,9 +191,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj3;
-			  value = (MSG_S2C_AddExpAnimation_PB)(obj3 = new MSG_S2C_AddExpAnimation_PB());
-			  ProtoReader.NoteObject(obj3, source);
+			  object created;
+			  value = (MSG_S2C_AddExpAnimation_PB)(created = new MSG_S2C_AddExpAnimation_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -237,18 +237,18 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(obj2 = new MSG_S2C_PlayerUpgradeAnimation_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(created = new MSG_S2C_PlayerUpgradeAnimation_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.NewLevel = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object obj3;
-					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(obj3 = new MSG_S2C_PlayerUpgradeAnimation_PB());
-					  ProtoReader.NoteObject(obj3, source);
+					  object created;
+					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(created = new MSG_S2C_PlayerUpgradeAnimation_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -256,9 +256,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj4;
-			  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(obj4 = new MSG_S2C_PlayerUpgradeAnimation_PB());
-			  ProtoReader.NoteObject(obj4, source);
+			  object created;
+			  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(created = new MSG_S2C_PlayerUpgradeAnimation_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -279,8 +279,8 @@
 		  List<ST_OpenChestEntry_PB> items = msg.Items;
 		  if (items != null)
 		  {
-			  List<ST_OpenChestEntry_PB> value2 = items;
-			  using (List<ST_OpenChestEntry_PB>.Enumerator enumerator = value2.GetEnumerator())
+			  List<ST_OpenChestEntry_PB> target = items;
+			  using (List<ST_OpenChestEntry_PB>.Enumerator enumerator = target.GetEnumerator())
 			  {
 				  while (enumerator.MoveNext())
 				  {
@@ -323,9 +323,9 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj4;
-					  value = (MSG_S2C_OpenChest_PB)(obj4 = new MSG_S2C_OpenChest_PB());
-					  ProtoReader.NoteObject(obj4, source);
+					  object created;
+					  value = (MSG_S2C_OpenChest_PB)(created = new MSG_S2C_OpenChest_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  {
 					  // When the message already holds a list, decoded entries are appended to it,
@@ -353,9 +353,9 @@
 			  default:
 				  if (value == null)
 				  {
-					  object obj5;
-					  value = (MSG_S2C_OpenChest_PB)(obj5 = new MSG_S2C_OpenChest_PB());
-					  ProtoReader.NoteObject(obj5, source);
+					  object created;
+					  value = (MSG_S2C_OpenChest_PB)(created = new MSG_S2C_OpenChest_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -363,9 +363,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj6;
-			  value = (MSG_S2C_OpenChest_PB)(obj6 = new MSG_S2C_OpenChest_PB());
-			  ProtoReader.NoteObject(obj6, source);
+			  object created;
+			  value = (MSG_S2C_OpenChest_PB)(created = new MSG_S2C_OpenChest_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -406,9 +406,9 @@
 			  default:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_M2R_BattleRecord_PB)(obj2 = new MSG_M2R_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_M2R_BattleRecord_PB)(created = new MSG_M2R_BattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -416,9 +416,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj3;
-			  value = (MSG_M2R_BattleRecord_PB)(obj3 = new MSG_M2R_BattleRecord_PB());
-			  ProtoReader.NoteObject(obj3, source);
+			  object created;
+			  value = (MSG_M2R_BattleRecord_PB)(created = new MSG_M2R_BattleRecord_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -438,8 +438,8 @@
 		  List<ST_Record_PB> list = msg.List;
 		  if (list != null)
 		  {
-			  List<ST_Record_PB> value2 = list;
-			  using (List<ST_Record_PB>.Enumerator enumerator = value2.GetEnumerator())
+			  List<ST_Record_PB> target = list;
+			  using (List<ST_Record_PB>.Enumerator enumerator = target.GetEnumerator())
 			  {
 				  while (enumerator.MoveNext())
 				  {
@@ -477,9 +477,9 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj4;
-					  value = (MSG_R2M_BattleRecord_PB)(obj4 = new MSG_R2M_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj4, source);
+					  object created;
+					  value = (MSG_R2M_BattleRecord_PB)(created = new MSG_R2M_BattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  {
 					  List<ST_Record_PB> list = value.List ?? new List<ST_Record_PB>();
@@ -500,9 +500,9 @@
 			  default:
 				  if (value == null)
 				  {
-					  object obj5;
-					  value = (MSG_R2M_BattleRecord_PB)(obj5 = new MSG_R2M_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj5, source);
+					  object created;
+					  value = (MSG_R2M_BattleRecord_PB)(created = new MSG_R2M_BattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -510,9 +510,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj6;
-			  value = (MSG_R2M_BattleRecord_PB)(obj6 = new MSG_R2M_BattleRecord_PB());
-			  ProtoReader.NoteObject(obj6, source);
+			  object created;
+			  value = (MSG_R2M_BattleRecord_PB)(created = new MSG_R2M_BattleRecord_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -580,9 +580,9 @@
 			  default:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_S2C_BattleRecord_PB)(obj2 = new MSG_S2C_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_S2C_BattleRecord_PB)(created = new MSG_S2C_BattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -590,9 +590,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj3;
-			  value = (MSG_S2C_BattleRecord_PB)(obj3 = new MSG_S2C_BattleRecord_PB());
-			  ProtoReader.NoteObject(obj3, source);
+			  object created;
+			  value = (MSG_S2C_BattleRecord_PB)(created = new MSG_S2C_BattleRecord_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -636,18 +636,18 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_C2S_PlayRecord_PB)(obj2 = new MSG_C2S_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_C2S_PlayRecord_PB)(created = new MSG_C2S_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.UID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object obj3;
-					  value = (MSG_C2S_PlayRecord_PB)(obj3 = new MSG_C2S_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj3, source);
+					  object created;
+					  value = (MSG_C2S_PlayRecord_PB)(created = new MSG_C2S_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -655,9 +655,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj4;
-			  value = (MSG_C2S_PlayRecord_PB)(obj4 = new MSG_C2S_PlayRecord_PB());
-			  ProtoReader.NoteObject(obj4, source);
+			  object created;
+			  value = (MSG_C2S_PlayRecord_PB)(created = new MSG_C2S_PlayRecord_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -703,27 +703,27 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj2;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(obj2 = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(obj2, source);
+					  object created;
+					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.UID = source.ReadInt32();
 				  break;
 			  case 3:
 				  if (value == null)
 				  {
-					  object obj3;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(obj3 = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(obj3, source);
+					  object created;
+					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.ClanID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object obj4;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(obj4 = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(obj4, source);
+					  object created;
+					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -731,9 +731,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj5;
-			  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(obj5 = new MSG_S2CL_PlayFriendBattleRecord_PB());
-			  ProtoReader.NoteObject(obj5, source);
+			  object created;
+			  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }
@@ -758,8 +758,8 @@
 		  List<ST_KeyFrameEvent_PB> eventList = msg.EventList;
 		  if (eventList != null)
 		  {
-			  List<ST_KeyFrameEvent_PB> value4 = eventList;
-			  using (List<ST_KeyFrameEvent_PB>.Enumerator enumerator = value4.GetEnumerator())
+			  List<ST_KeyFrameEvent_PB> target = eventList;
+			  using (List<ST_KeyFrameEvent_PB>.Enumerator enumerator = target.GetEnumerator())
 			  {
 				  while (enumerator.MoveNext())
 				  {
@@ -804,27 +804,27 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object obj6;
-					  value = (MSG_S2C_PlayRecord_PB)(obj6 = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj6, source);
+					  object created;
+					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.KeyFrameStep = source.ReadInt32();
 				  break;
 			  case 3:
 				  if (value == null)
 				  {
-					  object obj7;
-					  value = (MSG_S2C_PlayRecord_PB)(obj7 = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj7, source);
+					  object created;
+					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.RandomSeed = source.ReadInt32();
 				  break;
 			  case 4:
 				  if (value == null)
 				  {
-					  object obj8;
-					  value = (MSG_S2C_PlayRecord_PB)(obj8 = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj8, source);
+					  object created;
+					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  {
 					  // An existing EventList receives the decoded events appended in wire order,
@@ -844,18 +844,18 @@
 			  case 5:
 				  if (value == null)
 				  {
-					  object obj9;
-					  value = (MSG_S2C_PlayRecord_PB)(obj9 = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj9, source);
+					  object created;
+					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  value.UID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object obj10;
-					  value = (MSG_S2C_PlayRecord_PB)(obj10 = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj10, source);
+					  object created;
+					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
+					  ProtoReader.NoteObject(created, source);
 				  }
 				  // Any field number other than 1 to 5 is retained as extension data and written
 				  // back after field 5 by Write.
@@ -865,9 +865,9 @@
 		  }
 		  if (value == null)
 		  {
-			  object obj11;
-			  value = (MSG_S2C_PlayRecord_PB)(obj11 = new MSG_S2C_PlayRecord_PB());
-			  ProtoReader.NoteObject(obj11, source);
+			  object created;
+			  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
+			  ProtoReader.NoteObject(created, source);
 		  }
 		  return value;
 	  }

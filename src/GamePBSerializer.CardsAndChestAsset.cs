@@ -43,15 +43,15 @@ public sealed partial class GamePBSerializer : TypeModel
       {
         while (enumerator.MoveNext())
         {
-          global::Protocol.ST_CardAssetEntry_PB st_cardassetentry_pb = enumerator.Current;
+          global::Protocol.ST_CardAssetEntry_PB current = enumerator.Current;
           {
             // Each card gets its own field-6 header with a length prefix, one per element. An
             // empty list and a null list therefore produce the same bytes.
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             // StartSubItem and EndSubItem must stay paired around the nested write. EndSubItem
             // fills in the length that the reader uses to know where the entry ends.
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)st_cardassetentry_pb, dest);
-            Write(st_cardassetentry_pb, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)current, dest);
+            Write(current, dest);
             ProtoWriter.EndSubItem(subItemToken, dest);
           }
         }
@@ -142,9 +142,9 @@ public sealed partial class GamePBSerializer : TypeModel
             // Confines the nested read to this entry's length prefix. EndSubItem must follow even
             // when the entry is empty.
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
-            ST_CardAssetEntry_PB st_cardassetentry_pb = Read((ST_CardAssetEntry_PB) null, source);
+            ST_CardAssetEntry_PB item = Read((ST_CardAssetEntry_PB) null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            obj.Add(st_cardassetentry_pb);
+            obj.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber));
           continue;
@@ -529,13 +529,13 @@ public sealed partial class GamePBSerializer : TypeModel
       {
         while (enumerator.MoveNext())
         {
-          global::Protocol.ST_ChestEntry_PB st_chestentry_pb = enumerator.Current;
+          global::Protocol.ST_ChestEntry_PB current = enumerator.Current;
           {
             // Each chest entry is written as its own length-delimited field 1, not as a packed
             // block.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)st_chestentry_pb, dest);
-            Write(st_chestentry_pb, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)current, dest);
+            Write(current, dest);
             ProtoWriter.EndSubItem(subItemToken, dest);
           }
         }
@@ -565,9 +565,9 @@ public sealed partial class GamePBSerializer : TypeModel
             global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB> obj = list;
             SubItemToken subItemToken = ProtoReader.StartSubItem(source);
             // A null instance is passed in, so each chest entry is created new by its own Read.
-            ST_ChestEntry_PB st_chestentry_pb = Read((ST_ChestEntry_PB) null, source);
+            ST_ChestEntry_PB item = Read((ST_ChestEntry_PB) null, source);
             ProtoReader.EndSubItem(subItemToken, source);
-            obj.Add(st_chestentry_pb);
+            obj.Add(item);
           }
           while (source.TryReadFieldHeader(fieldNumber));
           continue;

@@ -194,9 +194,9 @@ public sealed partial class GamePBSerializer : TypeModel
 			List<int> clanList = instance.ClanList;
 			for (int num = 0; num < clanList.Count; num++)
 			{
-				int val = clanList[num];
+				int item = clanList[num];
 				ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
-				ProtoBuf.ProtoWriter.WriteInt32(val, dest);
+				ProtoBuf.ProtoWriter.WriteInt32(item, dest);
 			}
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -229,12 +229,12 @@ public sealed partial class GamePBSerializer : TypeModel
 				// field is left for the outer loop.
 				if (source.WireType != global::ProtoBuf.WireType.String)
 				{
-					int fieldNumber2 = source.FieldNumber;
+					int fieldNumber = source.FieldNumber;
 					do
 					{
 						clanList.Add(source.ReadInt32());
 					}
-					while (source.TryReadFieldHeader(fieldNumber2));
+					while (source.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
@@ -576,8 +576,8 @@ public sealed partial class GamePBSerializer : TypeModel
 			// length. Each token must be ended in the reverse order it was started.
 			ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.Record, dest);
-			Protocol.ST_Record_PB instance2 = instance.Record;
-			Write(instance2, dest);
+			Protocol.ST_Record_PB record = instance.Record;
+			Write(record, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -666,8 +666,8 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
 			SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(instance.Record, dest);
-			Protocol.ST_Record_PB instance2 = instance.Record;
-			Write(instance2, dest);
+			Protocol.ST_Record_PB record = instance.Record;
+			Write(record, dest);
 			ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 		}
 		ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);

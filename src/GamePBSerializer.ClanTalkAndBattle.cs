@@ -65,13 +65,13 @@ using ProtoBuf;
               ProtoReader.NoteObject((object) searchClanPb, reader);
               obj = searchClanPb;
             }
-            Protocol.MSG_C2S_SearchClan_PB msgC2SSearchClanPb1 = obj;
+            Protocol.MSG_C2S_SearchClan_PB target = obj;
             // A null result keeps the previous Name, so a merge into an existing object does not
             // clear it.
             string name = reader.ReadString();
             if (name != null)
             {
-              msgC2SSearchClanPb1.Name = name;
+              target.Name = name;
               continue;
             }
             continue;
@@ -269,12 +269,12 @@ using ProtoBuf;
               ProtoReader.NoteObject((object) clanTalkPb, reader);
               obj = clanTalkPb;
             }
-            Protocol.MSG_C2S_ClanTalk_PB msgC2SClanTalkPb1 = obj;
+            Protocol.MSG_C2S_ClanTalk_PB target = obj;
             // A null string leaves Content untouched.
             string content = reader.ReadString();
             if (content != null)
             {
-              msgC2SClanTalkPb1.Content = content;
+              target.Content = content;
               continue;
             }
             continue;
@@ -331,42 +331,42 @@ using ProtoBuf;
           case 1:
             if (obj == null)
             {
-              Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) msgS2ClClanTalkPb, reader);
-              obj = msgS2ClClanTalkPb;
+              Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.ClanID = reader.ReadInt32();
             continue;
           case 2:
             if (obj == null)
             {
-              Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) msgS2ClClanTalkPb, reader);
-              obj = msgS2ClClanTalkPb;
+              Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             obj.UID = reader.ReadInt32();
             continue;
           case 3:
             if (obj == null)
             {
-              Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) msgS2ClClanTalkPb, reader);
-              obj = msgS2ClClanTalkPb;
+              Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
-            Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb1 = obj;
+            Protocol.MSG_S2CL_ClanTalk_PB target = obj;
             string content = reader.ReadString();
             if (content != null)
             {
-              msgS2ClClanTalkPb1.Content = content;
+              target.Content = content;
               continue;
             }
             continue;
           default:
             if (obj == null)
             {
-              Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) msgS2ClClanTalkPb, reader);
-              obj = msgS2ClClanTalkPb;
+              Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
+              ProtoReader.NoteObject((object) created, reader);
+              obj = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
             continue;
@@ -374,9 +374,9 @@ using ProtoBuf;
       }
       if (obj == null)
       {
-        Protocol.MSG_S2CL_ClanTalk_PB msgS2ClClanTalkPb = new Protocol.MSG_S2CL_ClanTalk_PB();
-        ProtoReader.NoteObject((object) msgS2ClClanTalkPb, reader);
-        obj = msgS2ClClanTalkPb;
+        Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
+        ProtoReader.NoteObject((object) created, reader);
+        obj = created;
       }
       return obj;
     }
@@ -409,11 +409,11 @@ using ProtoBuf;
               ProtoReader.NoteObject((object) clanBattlePb, reader);
               obj = clanBattlePb;
             }
-            Protocol.MSG_C2S_ClanBattle_PB msgC2SClanBattlePb1 = obj;
+            Protocol.MSG_C2S_ClanBattle_PB target = obj;
             string tip = reader.ReadString();
             if (tip != null)
             {
-              msgC2SClanBattlePb1.Tip = tip;
+              target.Tip = tip;
               continue;
             }
             continue;
@@ -490,11 +490,11 @@ using ProtoBuf;
               ProtoReader.NoteObject((object) clanBattlePb, reader);
               obj = clanBattlePb;
             }
-            Protocol.MSG_S2CL_ClanBattle_PB msgS2ClClanBattlePb1 = obj;
+            Protocol.MSG_S2CL_ClanBattle_PB target = obj;
             string tip = reader.ReadString();
             if (tip != null)
             {
-              msgS2ClClanBattlePb1.Tip = tip;
+              target.Tip = tip;
               continue;
             }
             continue;

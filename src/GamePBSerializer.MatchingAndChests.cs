@@ -46,9 +46,9 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             Protocol.ST_BattleFinishEntry_PB player2 = obj.Player2;
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-            SubItemToken token2 = ProtoWriter.StartSubItem(player2, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(player2, dest);
             Write(player2, dest);
-            ProtoWriter.EndSubItem(token2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         int backendServer = obj.BackendServer;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
@@ -145,9 +145,9 @@ public sealed partial class GamePBSerializer : TypeModel
                 }
                 Protocol.MSG_B2BN_BattleResult_PB target = obj;
                 Protocol.ST_BattleFinishEntry_PB player2 = obj.Player2;
-                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                SubItemToken token = ProtoReader.StartSubItem(source);
                 Protocol.ST_BattleFinishEntry_PB entry = Read(player2, source);
-                ProtoReader.EndSubItem(token2, source);
+                ProtoReader.EndSubItem(token, source);
                 if (entry != null)
                 {
                     target.Player2 = entry;
@@ -224,9 +224,9 @@ public sealed partial class GamePBSerializer : TypeModel
         {
             Protocol.ST_BattleFinishEntry_PB player2 = obj.Player2;
             ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
-            SubItemToken token2 = ProtoWriter.StartSubItem(player2, dest);
+            SubItemToken token = ProtoWriter.StartSubItem(player2, dest);
             Write(player2, dest);
-            ProtoWriter.EndSubItem(token2, dest);
+            ProtoWriter.EndSubItem(token, dest);
         }
         // There is no BackendServer field here. Any such value received under an unknown number
         // survives only as extension data.
@@ -315,9 +315,9 @@ public sealed partial class GamePBSerializer : TypeModel
                 }
                 Protocol.MSG_M2S_BattleResult_PB target = obj;
                 Protocol.ST_BattleFinishEntry_PB player2 = obj.Player2;
-                SubItemToken token2 = ProtoReader.StartSubItem(source);
+                SubItemToken token = ProtoReader.StartSubItem(source);
                 Protocol.ST_BattleFinishEntry_PB entry = Read(player2, source);
-                ProtoReader.EndSubItem(token2, source);
+                ProtoReader.EndSubItem(token, source);
                 if (entry != null)
                 {
                     target.Player2 = entry;

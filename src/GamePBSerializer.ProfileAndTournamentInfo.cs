@@ -184,7 +184,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         if (profile != null) {
             // StartSubItem and EndSubItem must bracket the nested Write so the length prefix
             // matches the bytes written between them.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest); Write(profile, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoWriter.StartSubItem(profile, dest); Write(profile, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -204,22 +204,22 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Protocol.MSG_S2C_PlayerProfile_PB();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        Protocol.MSG_S2C_PlayerProfile_PB obj0 = obj;
+                        Protocol.MSG_S2C_PlayerProfile_PB target = obj;
                         // The existing Profile is passed to the nested Read, so repeated field-1
                         // entries accumulate into one object, as protobuf merging rules require
                         // for embedded messages.
                         Protocol.ST_PlayerProfile_PB profile = obj.Profile;
                         // Limits the nested Read to the sub-item's declared length. EndSubItem
                         // then checks that the nested reader stopped exactly at that boundary.
-                        global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                        Protocol.ST_PlayerProfile_PB val0 = Read(profile, source);
-                         global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
-                        global::System.Boolean hasVal0 = val0 != null;
+                        global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
+                        Protocol.ST_PlayerProfile_PB merged = Read(profile, source);
+                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::System.Boolean hasMerged = merged != null;
                         // The nested Read returns a non-null instance even for an empty sub-item,
                         // so an empty field 1 still sets Profile to a fresh object.
-                        if (hasVal0) {  obj0.Profile = val0; }
-                        val0 = default(Protocol.ST_PlayerProfile_PB);
-                        obj0 = default(Protocol.MSG_S2C_PlayerProfile_PB);
+                        if (hasMerged) {  target.Profile = merged; }
+                        merged = default(Protocol.ST_PlayerProfile_PB);
+                        target = default(Protocol.MSG_S2C_PlayerProfile_PB);
                         break;
                     }
                 default: if(obj == null) {
@@ -295,14 +295,14 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Protocol.MSG_C2S_PlayerRename_PB();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        Protocol.MSG_C2S_PlayerRename_PB obj0 = obj;
+                        Protocol.MSG_C2S_PlayerRename_PB target = obj;
                         // A zero-length field reads as an empty string, not as null. So Name is
                         // replaced by "" in that case.
                         global::System.String name = source.ReadString();
-                        global::System.Boolean hasVal0 = name != null;
-                        if (hasVal0) {  obj0.Name = name; }
+                        global::System.Boolean hasMerged = name != null;
+                        if (hasMerged) {  target.Name = name; }
                         name = default(global::System.String);
-                        obj0 = default(Protocol.MSG_C2S_PlayerRename_PB);
+                        target = default(Protocol.MSG_C2S_PlayerRename_PB);
                         break;
                     }
                 default: if(obj == null) {
@@ -396,7 +396,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ServerID, dest);
         Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
         if (basicInfo != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(basicInfo, dest); Write(basicInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoWriter.StartSubItem(basicInfo, dest); Write(basicInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -419,15 +419,15 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Protocol.MSG_T2M_TournamentBasicInfo_PB();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        Protocol.MSG_T2M_TournamentBasicInfo_PB obj0 = obj;
+                        Protocol.MSG_T2M_TournamentBasicInfo_PB target = obj;
                         Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
-                        global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                        Protocol.ST_TournamentBasicInfo_PB val0 = Read(basicInfo, source);
-                         global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
-                        global::System.Boolean hasVal0 = val0 != null;
-                        if (hasVal0) {  obj0.BasicInfo = val0; }
-                        val0 = default(Protocol.ST_TournamentBasicInfo_PB);
-                        obj0 = default(Protocol.MSG_T2M_TournamentBasicInfo_PB);
+                        global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
+                        Protocol.ST_TournamentBasicInfo_PB merged = Read(basicInfo, source);
+                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::System.Boolean hasMerged = merged != null;
+                        if (hasMerged) {  target.BasicInfo = merged; }
+                        merged = default(Protocol.ST_TournamentBasicInfo_PB);
+                        target = default(Protocol.MSG_T2M_TournamentBasicInfo_PB);
                         break;
                     }
                 default: if(obj == null) {
@@ -452,7 +452,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(Protocol.MSG_M2S_TournamentBasicInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2S_TournamentBasicInfo_PB), obj.GetType());
         Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
         if (basicInfo != null) {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(basicInfo, dest); Write(basicInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoWriter.StartSubItem(basicInfo, dest); Write(basicInfo, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
     }
@@ -470,15 +470,15 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                             obj = new Protocol.MSG_M2S_TournamentBasicInfo_PB();
                             global::ProtoBuf.ProtoReader.NoteObject(obj, source);
                         }
-                        Protocol.MSG_M2S_TournamentBasicInfo_PB obj0 = obj;
+                        Protocol.MSG_M2S_TournamentBasicInfo_PB target = obj;
                         Protocol.ST_TournamentBasicInfo_PB basicInfo = obj.BasicInfo;
-                        global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                        Protocol.ST_TournamentBasicInfo_PB val0 = Read(basicInfo, source);
-                         global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
-                        global::System.Boolean hasVal0 = val0 != null;
-                        if (hasVal0) {  obj0.BasicInfo = val0; }
-                        val0 = default(Protocol.ST_TournamentBasicInfo_PB);
-                        obj0 = default(Protocol.MSG_M2S_TournamentBasicInfo_PB);
+                        global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
+                        Protocol.ST_TournamentBasicInfo_PB merged = Read(basicInfo, source);
+                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                        global::System.Boolean hasMerged = merged != null;
+                        if (hasMerged) {  target.BasicInfo = merged; }
+                        merged = default(Protocol.ST_TournamentBasicInfo_PB);
+                        target = default(Protocol.MSG_M2S_TournamentBasicInfo_PB);
                         break;
                     }
                 default: if(obj == null) {
@@ -505,12 +505,12 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest); global::ProtoBuf.ProtoWriter.WriteInt32(obj.ServerID, dest);
         System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> detailInfo = obj.DetailInfo;
         if (detailInfo != null) {
-            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal1 = detailInfo;
+            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> target = detailInfo;
             // Elements are written in list order, and the reader appends them in the order read.
             // Two entries A, B therefore arrive as A, B.
-            foreach (Protocol.ST_TournamentDetailInfo_PB nestedVal1 in spanVal1)
+            foreach (Protocol.ST_TournamentDetailInfo_PB item in target)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(nestedVal1, dest); Write(nestedVal1, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
@@ -542,11 +542,11 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
             // A do/while is used because the header for the first element has already been
             // consumed by the outer loop.
             do {
-                    global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoReader.StartSubItem( source);
-                    Protocol.ST_TournamentDetailInfo_PB val0 = Read((Protocol.ST_TournamentDetailInfo_PB)null, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(stoken0, source);
-                    list.Add(val0);
-                val0 = default(Protocol.ST_TournamentDetailInfo_PB);
+                    global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
+                    Protocol.ST_TournamentDetailInfo_PB item = Read((Protocol.ST_TournamentDetailInfo_PB)null, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    list.Add(item);
+                item = default(Protocol.ST_TournamentDetailInfo_PB);
             } while ( source.TryReadFieldHeader( fieldNumber));
                         break;
                     }
@@ -572,10 +572,10 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
         if(obj.GetType() != typeof(Protocol.MSG_M2S_TournamentDetailInfo_PB)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_M2S_TournamentDetailInfo_PB), obj.GetType());
         System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> detailInfo = obj.DetailInfo;
         if (detailInfo != null) {
-            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> spanVal0 = detailInfo;
-            foreach (Protocol.ST_TournamentDetailInfo_PB nestedVal0 in spanVal0)
+            System.Collections.Generic.List<Protocol.ST_TournamentDetailInfo_PB> target = detailInfo;
+            foreach (Protocol.ST_TournamentDetailInfo_PB item in target)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken stoken0 =  global::ProtoBuf.ProtoWriter.StartSubItem(nestedVal0, dest); Write(nestedVal0, dest); global::ProtoBuf.ProtoWriter.EndSubItem(stoken0, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest); global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoWriter.StartSubItem(item, dest); Write(item, dest); global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);

@@ -30,17 +30,17 @@ using Protocol;
             // byte, but a negative value such as -1 is sign-extended and takes ten bytes.
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            Protocol.ST_Vector3Int_PB field1 = obj.Price;
-            if (field1 != null) {
+            Protocol.ST_Vector3Int_PB price = obj.Price;
+            if (price != null) {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
                 // StartSubItem and EndSubItem bracket the nested message so the writer can put its
                 // byte length in front of it. The token returned here must be the one passed to
                 // EndSubItem.
-                pb::SubItemToken token0 = pb::ProtoWriter.StartSubItem(field1, writer);
-                // Overload resolution on the static type of field1 picks the Write for
+                pb::SubItemToken token = pb::ProtoWriter.StartSubItem(price, writer);
+                // Overload resolution on the static type of price picks the Write for
                 // ST_Vector3Int_PB.
-                Write(field1, writer);
-                pb::ProtoWriter.EndSubItem(token0, writer);
+                Write(price, writer);
+                pb::ProtoWriter.EndSubItem(token, writer);
             }
             // Re-emits, after the known fields, any unknown fields that a Read stored on this
             // object.
@@ -63,16 +63,16 @@ using Protocol;
                     break;
                 case 2:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_GoldSellEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    Protocol.ST_Vector3Int_PB field1;
+                    Protocol.ST_Vector3Int_PB price;
                     // The current Price is passed down, so a second field 2 in the same stream is
                     // merged into the Price already read instead of replacing it.
-                    field1 = obj.Price;
-                    pb::SubItemToken token0 = pb::ProtoReader.StartSubItem(reader);
-                    field1 = Read(field1, reader);
-                    pb::ProtoReader.EndSubItem(token0, reader);
+                    price = obj.Price;
+                    pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
+                    price = Read(price, reader);
+                    pb::ProtoReader.EndSubItem(token, reader);
                     // Price is replaced only by a non-null result, so an existing Price stays in
                     // place otherwise.
-                    if (field1 != null) obj.Price = field1;
+                    if (price != null) obj.Price = price;
                     break;
                 default:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_GoldSellEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
@@ -92,21 +92,21 @@ using Protocol;
         /// </summary>
         private static void Write(Protocol.ST_GoldSell_PB obj, pb::ProtoWriter writer) {
             if ((object)obj.GetType() != typeof(Protocol.ST_GoldSell_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_GoldSell_PB), obj.GetType());
-            scg::List<Protocol.ST_GoldSellEntry_PB> field1;
-            field1 = obj.List;
-            if (field1 != null) {
+            scg::List<Protocol.ST_GoldSellEntry_PB> list;
+            list = obj.List;
+            if (list != null) {
                 // The list's struct enumerator is used directly. Changing List while it is being
                 // written makes MoveNext throw InvalidOperationException.
-                scg::List<Protocol.ST_GoldSellEntry_PB>.Enumerator en0 = field1.GetEnumerator();
-                while (en0.MoveNext()) {
-                    Protocol.ST_GoldSellEntry_PB val;
-                    val = en0.Current;
+                scg::List<Protocol.ST_GoldSellEntry_PB>.Enumerator enumerator = list.GetEnumerator();
+                while (enumerator.MoveNext()) {
+                    Protocol.ST_GoldSellEntry_PB current;
+                    current = enumerator.Current;
                     pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.String, writer);
-                    pb::SubItemToken token0 = pb::ProtoWriter.StartSubItem(val, writer);
+                    pb::SubItemToken token = pb::ProtoWriter.StartSubItem(current, writer);
                     // A null element is not skipped; it is handed on to the element Write and to
                     // StartSubItem as is.
-                    Write(val, writer);
-                    pb::ProtoWriter.EndSubItem(token0, writer);
+                    Write(current, writer);
+                    pb::ProtoWriter.EndSubItem(token, writer);
                 }
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -120,21 +120,21 @@ using Protocol;
             while ((fieldNumber = reader.ReadFieldHeader()) > 0) switch (fieldNumber) {
                 case 1:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_GoldSell_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    scg::List<Protocol.ST_GoldSellEntry_PB> field1;
-                    field1 = obj.List;
-                    if (field1 == null) field1 = new scg::List<Protocol.ST_GoldSellEntry_PB>();
+                    scg::List<Protocol.ST_GoldSellEntry_PB> list;
+                    list = obj.List;
+                    if (list == null) list = new scg::List<Protocol.ST_GoldSellEntry_PB>();
                     // The current field number is saved so that the do-while below keeps consuming
                     // further headers with the same number without going back to the outer switch.
-                    int num0 = reader.FieldNumber;
+                    int entryField = reader.FieldNumber;
                     do {
-                        scg::List<Protocol.ST_GoldSellEntry_PB> local0 = field1;
-                        pb::SubItemToken token0 = pb::ProtoReader.StartSubItem(reader);
+                        scg::List<Protocol.ST_GoldSellEntry_PB> target = list;
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         // Each element is read into a fresh instance because null is passed in, so
                         // elements never merge into each other.
-                        Protocol.ST_GoldSellEntry_PB field2 = Read((Protocol.ST_GoldSellEntry_PB)null, reader);
-                        pb::ProtoReader.EndSubItem(token0, reader);
-                        local0.Add(field2);
-                    } while (reader.TryReadFieldHeader(num0));
+                        Protocol.ST_GoldSellEntry_PB item = Read((Protocol.ST_GoldSellEntry_PB)null, reader);
+                        pb::ProtoReader.EndSubItem(token, reader);
+                        target.Add(item);
+                    } while (reader.TryReadFieldHeader(entryField));
                     break;
                 default:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_GoldSell_PB(); pb::ProtoReader.NoteObject(obj, reader); }
@@ -155,45 +155,45 @@ using Protocol;
             num = obj.UID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            string field1;
-            field1 = obj.Name;
-            if (field1 != null) {
+            string name;
+            name = obj.Name;
+            if (name != null) {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
                 // An empty Name is still written, as a header followed by a zero length byte,
                 // because only null is filtered out above.
-                pb::ProtoWriter.WriteString(field1, writer);
+                pb::ProtoWriter.WriteString(name, writer);
             }
-            int field2;
-            field2 = obj.ClanID;
+            int clanID;
+            clanID = obj.ClanID;
             // A ClanID of 0 is not sent. Read then leaves ClanID at whatever value a newly
             // constructed object starts with.
-            if (field2 != default(int)) {
+            if (clanID != default(int)) {
                 pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
-                pb::ProtoWriter.WriteInt32(field2, writer);
+                pb::ProtoWriter.WriteInt32(clanID, writer);
             }
-            int field3;
-            field3 = obj.Honor;
+            int honor;
+            honor = obj.Honor;
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field3, writer);
-            int field4;
-            field4 = obj.Level;
+            pb::ProtoWriter.WriteInt32(honor, writer);
+            int level;
+            level = obj.Level;
             pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field4, writer);
-            int field5;
-            field5 = obj.Rank;
+            pb::ProtoWriter.WriteInt32(level, writer);
+            int rank;
+            rank = obj.Rank;
             pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field5, writer);
-            int field6;
-            field6 = obj.DiffRank;
+            pb::ProtoWriter.WriteInt32(rank, writer);
+            int diffRank;
+            diffRank = obj.DiffRank;
             pb::ProtoWriter.WriteFieldHeader(7, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field6, writer);
-            string field7;
-            field7 = obj.AllianceName;
+            pb::ProtoWriter.WriteInt32(diffRank, writer);
+            string allianceName;
+            allianceName = obj.AllianceName;
             // Both null and "" are left out, unlike Name above. The receiver cannot tell an empty
             // AllianceName from a missing one.
-            if (field7 != null && field7 != "") {
+            if (allianceName != null && allianceName != "") {
                 pb::ProtoWriter.WriteFieldHeader(8, pb::WireType.String, writer);
-                pb::ProtoWriter.WriteString(field7, writer);
+                pb::ProtoWriter.WriteString(allianceName, writer);
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -210,11 +210,11 @@ using Protocol;
                     break;
                 case 2:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorRankEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    string field1;
-                    field1 = reader.ReadString();
+                    string name;
+                    name = reader.ReadString();
                     // The assignment happens only when the string read is not null, so otherwise
                     // the previous Name is kept.
-                    if (field1 != null) obj.Name = field1;
+                    if (name != null) obj.Name = name;
                     break;
                 case 3:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorRankEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
@@ -238,11 +238,11 @@ using Protocol;
                     break;
                 case 8:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorRankEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    string field2;
-                    field2 = reader.ReadString();
+                    string allianceName;
+                    allianceName = reader.ReadString();
                     // AllianceName keeps its earlier value if field 8 never arrives. That is the
                     // normal case when the sender had a null or empty name.
-                    if (field2 != null) obj.AllianceName = field2;
+                    if (allianceName != null) obj.AllianceName = allianceName;
                     break;
                 default:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorRankEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
@@ -262,18 +262,18 @@ using Protocol;
             num = obj.ClanID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            int field1;
-            field1 = obj.Honor;
+            int honor;
+            honor = obj.Honor;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field1, writer);
-            int field2;
-            field2 = obj.Rank;
+            pb::ProtoWriter.WriteInt32(honor, writer);
+            int rank;
+            rank = obj.Rank;
             pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field2, writer);
-            int field3;
-            field3 = obj.DiffRank;
+            pb::ProtoWriter.WriteInt32(rank, writer);
+            int diffRank;
+            diffRank = obj.DiffRank;
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field3, writer);
+            pb::ProtoWriter.WriteInt32(diffRank, writer);
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
@@ -318,28 +318,28 @@ using Protocol;
             num = obj.UID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            string field1;
-            field1 = obj.Name;
-            if (field1 != null) {
+            string name;
+            name = obj.Name;
+            if (name != null) {
                 pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
-                pb::ProtoWriter.WriteString(field1, writer);
+                pb::ProtoWriter.WriteString(name, writer);
             }
-            string field2;
-            field2 = obj.AllianceName;
+            string allianceName;
+            allianceName = obj.AllianceName;
             // Only null is filtered here, so an empty AllianceName goes out as a zero-length
             // string field.
-            if (field2 != null) {
+            if (allianceName != null) {
                 pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
-                pb::ProtoWriter.WriteString(field2, writer);
+                pb::ProtoWriter.WriteString(allianceName, writer);
             }
-            int field3;
-            field3 = obj.Honor;
+            int honor;
+            honor = obj.Honor;
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field3, writer);
-            int field4;
-            field4 = obj.Level;
+            pb::ProtoWriter.WriteInt32(honor, writer);
+            int level;
+            level = obj.Level;
             pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field4, writer);
+            pb::ProtoWriter.WriteInt32(level, writer);
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
@@ -356,16 +356,16 @@ using Protocol;
                     break;
                 case 2:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorInfoEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    string field1;
-                    field1 = reader.ReadString();
-                    if (field1 != null) obj.Name = field1;
+                    string name;
+                    name = reader.ReadString();
+                    if (name != null) obj.Name = name;
                     break;
                 case 3:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorInfoEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    string field2;
-                    field2 = reader.ReadString();
+                    string allianceName;
+                    allianceName = reader.ReadString();
                     // The null check keeps the earlier AllianceName if ReadString returns null.
-                    if (field2 != null) obj.AllianceName = field2;
+                    if (allianceName != null) obj.AllianceName = allianceName;
                     break;
                 case 4:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_HonorInfoEntry_PB(); pb::ProtoReader.NoteObject(obj, reader); }
@@ -394,10 +394,10 @@ using Protocol;
             num = obj.State;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            int field1;
-            field1 = obj.StateLeftTime;
+            int stateLeftTime;
+            stateLeftTime = obj.StateLeftTime;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field1, writer);
+            pb::ProtoWriter.WriteInt32(stateLeftTime, writer);
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }
         /// <summary>
@@ -434,37 +434,37 @@ using Protocol;
             num = obj.ID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            int field1;
-            field1 = obj.State;
+            int state;
+            state = obj.State;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field1, writer);
-            int field2;
-            field2 = obj.StateLeftTime;
+            pb::ProtoWriter.WriteInt32(state, writer);
+            int stateLeftTime;
+            stateLeftTime = obj.StateLeftTime;
             pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field2, writer);
-            int field3;
-            field3 = obj.TournamentType;
+            pb::ProtoWriter.WriteInt32(stateLeftTime, writer);
+            int tournamentType;
+            tournamentType = obj.TournamentType;
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field3, writer);
-            int field4;
-            field4 = obj.CurrentPlayerCount;
+            pb::ProtoWriter.WriteInt32(tournamentType, writer);
+            int currentPlayerCount;
+            currentPlayerCount = obj.CurrentPlayerCount;
             pb::ProtoWriter.WriteFieldHeader(5, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field4, writer);
-            scg::List<Protocol.ST_TournamentBattleRecordEntry_PB> field5;
-            field5 = obj.RecordList;
-            if (field5 != null) {
+            pb::ProtoWriter.WriteInt32(currentPlayerCount, writer);
+            scg::List<Protocol.ST_TournamentBattleRecordEntry_PB> recordList;
+            recordList = obj.RecordList;
+            if (recordList != null) {
                 // The list's struct enumerator throws InvalidOperationException if RecordList
                 // changes while it is being written.
-                scg::List<Protocol.ST_TournamentBattleRecordEntry_PB>.Enumerator en0 = field5.GetEnumerator();
-                while (en0.MoveNext()) {
-                    Protocol.ST_TournamentBattleRecordEntry_PB val;
-                    val = en0.Current;
+                scg::List<Protocol.ST_TournamentBattleRecordEntry_PB>.Enumerator enumerator = recordList.GetEnumerator();
+                while (enumerator.MoveNext()) {
+                    Protocol.ST_TournamentBattleRecordEntry_PB current;
+                    current = enumerator.Current;
                     pb::ProtoWriter.WriteFieldHeader(6, pb::WireType.String, writer);
-                    pb::SubItemToken token0 = pb::ProtoWriter.StartSubItem(val, writer);
+                    pb::SubItemToken token = pb::ProtoWriter.StartSubItem(current, writer);
                     // Each record is written by the Write for ST_TournamentBattleRecordEntry_PB
                     // below, inside the sub-item opened on the line above.
-                    Write(val, writer);
-                    pb::ProtoWriter.EndSubItem(token0, writer);
+                    Write(current, writer);
+                    pb::ProtoWriter.EndSubItem(token, writer);
                 }
             }
             pb::ProtoWriter.AppendExtensionData(obj, writer);
@@ -499,21 +499,21 @@ using Protocol;
                     break;
                 case 6:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_TournamentDetailInfo_PB(); pb::ProtoReader.NoteObject(obj, reader); }
-                    scg::List<Protocol.ST_TournamentBattleRecordEntry_PB> field1;
-                    field1 = obj.RecordList;
-                    if (field1 == null) field1 = new scg::List<Protocol.ST_TournamentBattleRecordEntry_PB>();
+                    scg::List<Protocol.ST_TournamentBattleRecordEntry_PB> recordList;
+                    recordList = obj.RecordList;
+                    if (recordList == null) recordList = new scg::List<Protocol.ST_TournamentBattleRecordEntry_PB>();
                     // The saved number lets TryReadFieldHeader keep taking only further field-6
                     // headers. A different header ends the inner loop and goes back to the switch.
-                    int num0 = reader.FieldNumber;
+                    int entryField = reader.FieldNumber;
                     do {
-                        scg::List<Protocol.ST_TournamentBattleRecordEntry_PB> local0 = field1;
-                        pb::SubItemToken token0 = pb::ProtoReader.StartSubItem(reader);
+                        scg::List<Protocol.ST_TournamentBattleRecordEntry_PB> target = recordList;
+                        pb::SubItemToken token = pb::ProtoReader.StartSubItem(reader);
                         // Passing null makes each battle record a new instance, so repeated
                         // records never merge into one another.
-                        Protocol.ST_TournamentBattleRecordEntry_PB field2 = Read((Protocol.ST_TournamentBattleRecordEntry_PB)null, reader);
-                        pb::ProtoReader.EndSubItem(token0, reader);
-                        local0.Add(field2);
-                    } while (reader.TryReadFieldHeader(num0));
+                        Protocol.ST_TournamentBattleRecordEntry_PB item = Read((Protocol.ST_TournamentBattleRecordEntry_PB)null, reader);
+                        pb::ProtoReader.EndSubItem(token, reader);
+                        target.Add(item);
+                    } while (reader.TryReadFieldHeader(entryField));
                     break;
                 default:
                     if (object.ReferenceEquals(obj, null)) { obj = new Protocol.ST_TournamentDetailInfo_PB(); pb::ProtoReader.NoteObject(obj, reader); }
@@ -536,20 +536,20 @@ using Protocol;
             num = obj.Round;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
             pb::ProtoWriter.WriteInt32(num, writer);
-            int field1;
-            field1 = obj.State;
+            int state;
+            state = obj.State;
             pb::ProtoWriter.WriteFieldHeader(2, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field1, writer);
-            string field2;
-            field2 = obj.OpponentName;
-            if (field2 != null) {
+            pb::ProtoWriter.WriteInt32(state, writer);
+            string opponentName;
+            opponentName = obj.OpponentName;
+            if (opponentName != null) {
                 pb::ProtoWriter.WriteFieldHeader(3, pb::WireType.String, writer);
-                pb::ProtoWriter.WriteString(field2, writer);
+                pb::ProtoWriter.WriteString(opponentName, writer);
             }
-            int field3;
-            field3 = obj.CardID;
+            int cardID;
+            cardID = obj.CardID;
             pb::ProtoWriter.WriteFieldHeader(4, pb::WireType.Variant, writer);
-            pb::ProtoWriter.WriteInt32(field3, writer);
+            pb::ProtoWriter.WriteInt32(cardID, writer);
             // Extension data captured when this record was read is written last, after field 4.
             pb::ProtoWriter.AppendExtensionData(obj, writer);
         }

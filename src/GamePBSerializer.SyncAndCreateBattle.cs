@@ -41,9 +41,9 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the nested Read create a fresh entry for each
                         // element, so entries never share an object.
-                        var val = Read((global::Protocol.ST_CardAssetEntry_PB)null, source);
+                        var item = Read((global::Protocol.ST_CardAssetEntry_PB)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        list.Add(val);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(field));
                     break;
                 }
@@ -61,9 +61,9 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = Read((global::Protocol.ST_BattleDeck_PB)null, source);
+                        var item = Read((global::Protocol.ST_BattleDeck_PB)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        list.Add(val);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(field));
                     break;
                 }
@@ -413,9 +413,9 @@ public sealed partial class GamePBSerializer : global::ProtoBuf.Meta.TypeModel
                     do
                     {
                         var tok = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = Read((global::Protocol.ST_BattelePlayerEntry_PB)null, source);
+                        var item = Read((global::Protocol.ST_BattelePlayerEntry_PB)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tok, source);
-                        list.Add(val);
+                        list.Add(item);
                     } while (source.TryReadFieldHeader(field));
                     break;
                 }

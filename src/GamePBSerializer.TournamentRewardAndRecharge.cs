@@ -21,11 +21,11 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                             // caller's instance untouched when it is not null, and creates one
                             // exactly once when it is.
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
+                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
                                 // NoteObject registers the new object with the reader before any
                                 // field is assigned. Reference tracking can then resolve the
                                 // object even while it is still being filled.
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Field 1 is a varint. It must stay paired with a Variant header and
                             // WriteInt32 on the sending side, or the numbers will not line up.
@@ -35,8 +35,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.Level = source.ReadInt32();
                             break;
@@ -44,8 +44,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Field 3 is a varint bool, where 0 is false and any other value is
                             // true.
@@ -57,8 +57,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // The stored bytes are written back by ProtoWriter.AppendExtensionData
                             // when the object is serialized again, so unknown fields survive a
@@ -71,8 +71,8 @@ private static Protocol.MSG_T2S_JoinTournament_PB Read(Protocol.MSG_T2S_JoinTour
             // An empty message (zero bytes) never enters the switch. This fallback makes the
             // method always return a non-null object with default field values.
             if(instance == null) {
-                Protocol.MSG_T2S_JoinTournament_PB created = new Protocol.MSG_T2S_JoinTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_T2S_JoinTournament_PB __newItem = new Protocol.MSG_T2S_JoinTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -110,8 +110,8 @@ private static Protocol.MSG_S2T_QuitTournament_PB Read(Protocol.MSG_S2T_QuitTour
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_QuitTournament_PB created = new Protocol.MSG_S2T_QuitTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2T_QuitTournament_PB __newItem = new Protocol.MSG_S2T_QuitTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -119,8 +119,8 @@ private static Protocol.MSG_S2T_QuitTournament_PB Read(Protocol.MSG_S2T_QuitTour
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_QuitTournament_PB created = new Protocol.MSG_S2T_QuitTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2T_QuitTournament_PB __newItem = new Protocol.MSG_S2T_QuitTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -129,8 +129,8 @@ private static Protocol.MSG_S2T_QuitTournament_PB Read(Protocol.MSG_S2T_QuitTour
             }
             // Guarantees a non-null result for an empty payload.
             if(instance == null) {
-                Protocol.MSG_S2T_QuitTournament_PB created = new Protocol.MSG_S2T_QuitTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_S2T_QuitTournament_PB __newItem = new Protocol.MSG_S2T_QuitTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -163,8 +163,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_ParpareTournamentBattle_PB created = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2T_ParpareTournamentBattle_PB __newItem = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -172,8 +172,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_ParpareTournamentBattle_PB created = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2T_ParpareTournamentBattle_PB __newItem = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -181,8 +181,8 @@ private static Protocol.MSG_S2T_ParpareTournamentBattle_PB Read(Protocol.MSG_S2T
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2T_ParpareTournamentBattle_PB created = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_S2T_ParpareTournamentBattle_PB __newItem = new Protocol.MSG_S2T_ParpareTournamentBattle_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -213,8 +213,8 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_RewardTournament_PB created = new Protocol.MSG_S2T_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2T_RewardTournament_PB __newItem = new Protocol.MSG_S2T_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -222,8 +222,8 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2T_RewardTournament_PB created = new Protocol.MSG_S2T_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2T_RewardTournament_PB __newItem = new Protocol.MSG_S2T_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -231,8 +231,8 @@ private static Protocol.MSG_S2T_RewardTournament_PB Read(Protocol.MSG_S2T_Reward
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2T_RewardTournament_PB created = new Protocol.MSG_S2T_RewardTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_S2T_RewardTournament_PB __newItem = new Protocol.MSG_S2T_RewardTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -272,8 +272,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.UID = source.ReadInt32();
                             break;
@@ -281,8 +281,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.Round = source.ReadInt32();
                             break;
@@ -290,8 +290,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.TournamentType = source.ReadInt32();
                             break;
@@ -299,8 +299,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -308,8 +308,8 @@ private static Protocol.MSG_T2S_RewardTournament_PB Read(Protocol.MSG_T2S_Reward
                 }
             }
             if(instance == null) {
-                Protocol.MSG_T2S_RewardTournament_PB created = new Protocol.MSG_T2S_RewardTournament_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_T2S_RewardTournament_PB __newItem = new Protocol.MSG_T2S_RewardTournament_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -360,8 +360,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.ChannelID = source.ReadInt32();
                             break;
@@ -369,8 +369,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // A local alias is taken, and the assignment is made only when
                             // ReadString gives a non-null value. Otherwise the existing ProductId
@@ -386,8 +386,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Must match the Fixed64 wire type used by the writer for field 3.
                             instance.TransactionID = source.ReadUInt64();
@@ -396,8 +396,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     case 4:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.Amount = source.ReadInt32();
                             break;
@@ -405,8 +405,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -414,8 +414,8 @@ private static Protocol.MSG_C2S_PreRecharge_PB Read(Protocol.MSG_C2S_PreRecharge
                 }
             }
             if(instance == null) {
-                Protocol.MSG_C2S_PreRecharge_PB created = new Protocol.MSG_C2S_PreRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_C2S_PreRecharge_PB __newItem = new Protocol.MSG_C2S_PreRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -486,8 +486,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.ResultCode = source.ReadInt32();
                             break;
@@ -495,8 +495,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // The string is assigned only when non-null, so a pre-set value on a
                             // supplied instance is kept otherwise.
@@ -511,8 +511,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             Protocol.MSG_S2C_PreRecharge_PB target = instance;
                             string productId = source.ReadString();
@@ -525,8 +525,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 4:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Read as Fixed64 to match the writer's field 4.
                             instance.TransactionID = source.ReadUInt64();
@@ -535,8 +535,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 5:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.Amount = source.ReadInt32();
                             break;
@@ -544,8 +544,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     case 6:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Field 6 is stored as received. Because the writer never sends it
                             // empty, an absent field leaves the instance's value unchanged.
@@ -560,8 +560,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -569,8 +569,8 @@ private static Protocol.MSG_S2C_PreRecharge_PB Read(Protocol.MSG_S2C_PreRecharge
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2C_PreRecharge_PB created = new Protocol.MSG_S2C_PreRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_S2C_PreRecharge_PB __newItem = new Protocol.MSG_S2C_PreRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -655,8 +655,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Null-guarded assignment, as in the other string fields.
                             Protocol.MSG_C2S_SDKRecharge_PB target = instance;
@@ -670,8 +670,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.ChannelID = source.ReadInt32();
                             break;
@@ -679,8 +679,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 3:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.ResultCode = source.ReadInt32();
                             break;
@@ -688,8 +688,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 4:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.Amount = source.ReadInt32();
                             break;
@@ -697,8 +697,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 5:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             Protocol.MSG_C2S_SDKRecharge_PB target = instance;
                             string purchaseTS = source.ReadString();
@@ -711,8 +711,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 6:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             Protocol.MSG_C2S_SDKRecharge_PB target = instance;
                             string productID = source.ReadString();
@@ -725,8 +725,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 7:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             Protocol.MSG_C2S_SDKRecharge_PB target = instance;
                             string channelOrderID = source.ReadString();
@@ -739,8 +739,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     case 8:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             Protocol.MSG_C2S_SDKRecharge_PB target = instance;
                             string purchaseID = source.ReadString();
@@ -753,8 +753,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -762,8 +762,8 @@ private static Protocol.MSG_C2S_SDKRecharge_PB Read(Protocol.MSG_C2S_SDKRecharge
                 }
             }
             if(instance == null) {
-                Protocol.MSG_C2S_SDKRecharge_PB created = new Protocol.MSG_C2S_SDKRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_C2S_SDKRecharge_PB __newItem = new Protocol.MSG_C2S_SDKRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -802,8 +802,8 @@ private static Protocol.MSG_S2C_SDKRecharge_PB Read(Protocol.MSG_S2C_SDKRecharge
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_SDKRecharge_PB created = new Protocol.MSG_S2C_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_SDKRecharge_PB __newItem = new Protocol.MSG_S2C_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             Protocol.MSG_S2C_SDKRecharge_PB target = instance;
                             string comsumeID = source.ReadString();
@@ -816,8 +816,8 @@ private static Protocol.MSG_S2C_SDKRecharge_PB Read(Protocol.MSG_S2C_SDKRecharge
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_SDKRecharge_PB created = new Protocol.MSG_S2C_SDKRecharge_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_SDKRecharge_PB __newItem = new Protocol.MSG_S2C_SDKRecharge_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -826,8 +826,8 @@ private static Protocol.MSG_S2C_SDKRecharge_PB Read(Protocol.MSG_S2C_SDKRecharge
             }
             // An empty payload still yields a non-null object here.
             if(instance == null) {
-                Protocol.MSG_S2C_SDKRecharge_PB created = new Protocol.MSG_S2C_SDKRecharge_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_S2C_SDKRecharge_PB __newItem = new Protocol.MSG_S2C_SDKRecharge_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
@@ -862,8 +862,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                     case 1:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             // Must stay ReadUInt32 to match WriteUInt32. A value above uint range
                             // from another sender would not fit this member.
@@ -873,8 +873,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                     case 2:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             instance.GiveCount = source.ReadUInt32();
                             break;
@@ -882,8 +882,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                     default:
                         {
                             if(instance == null) {
-                                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
                             }
                             source.AppendExtensionData(instance);
                             break;
@@ -891,8 +891,8 @@ private static Protocol.MSG_S2C_RechargeSuccess_PB Read(Protocol.MSG_S2C_Recharg
                 }
             }
             if(instance == null) {
-                Protocol.MSG_S2C_RechargeSuccess_PB created = new Protocol.MSG_S2C_RechargeSuccess_PB();
-                ProtoBuf.ProtoReader.NoteObject(created, source); instance = created;
+                Protocol.MSG_S2C_RechargeSuccess_PB __newItem = new Protocol.MSG_S2C_RechargeSuccess_PB();
+                ProtoBuf.ProtoReader.NoteObject(__newItem, source); instance = __newItem;
             }
             return instance;
         }
