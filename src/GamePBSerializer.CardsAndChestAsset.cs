@@ -50,7 +50,7 @@ public sealed partial class GamePBSerializer : TypeModel
             ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
             // StartSubItem and EndSubItem must stay paired around the nested write. EndSubItem
             // fills in the length that the reader uses to know where the entry ends.
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)current, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);
             ProtoWriter.EndSubItem(subItemToken, dest);
           }
@@ -534,7 +534,7 @@ public sealed partial class GamePBSerializer : TypeModel
             // Each chest entry is written as its own length-delimited field 1, not as a packed
             // block.
             ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-            SubItemToken subItemToken = ProtoWriter.StartSubItem((object)current, dest);
+            SubItemToken subItemToken = ProtoWriter.StartSubItem(current, dest);
             Write(current, dest);
             ProtoWriter.EndSubItem(subItemToken, dest);
           }

@@ -37,7 +37,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			// skipping or reordering the pair corrupts everything written after it.
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ST_ClanDetailInfo_PB clanInfo = obj.ClanInfo;
-			SubItemToken token = ProtoWriter.StartSubItem((object)clanInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(clanInfo, writer);
 			GamePBSerializer.Write(clanInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -63,7 +63,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					MSG_S2C_ClanAsset_PB created = (obj = new MSG_S2C_ClanAsset_PB());
 					// NoteObject registers each new instance with the reader right after
 					// construction. Every creation path in these Read methods does the same.
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				// Unrecognised field numbers are copied raw into the object's extension data,
 				// where the matching Write's AppendExtensionData reproduces them.
@@ -73,7 +73,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			if (obj == null)
 			{
 				MSG_S2C_ClanAsset_PB created = (obj = new MSG_S2C_ClanAsset_PB());
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 			}
 			MSG_S2C_ClanAsset_PB target = obj;
 			// The current ClanInfo is handed to the nested Read so its fields are set on that
@@ -93,7 +93,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_S2C_ClanAsset_PB created = (obj = new MSG_S2C_ClanAsset_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -123,7 +123,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				{
 					ST_ClanCommonInfo_PB current = enumerator.Current;
 					ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-					SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
+					SubItemToken token = ProtoWriter.StartSubItem(current, writer);
 					GamePBSerializer.Write(current, writer);
 					ProtoWriter.EndSubItem(token, writer);
 				}
@@ -150,7 +150,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 				continue;
@@ -158,7 +158,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			if (obj == null)
 			{
 				MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 			}
 			List<ST_ClanCommonInfo_PB> clanList = obj.ClanList;
 			if (clanList == null)
@@ -185,7 +185,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -222,7 +222,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 				continue;
@@ -230,7 +230,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			if (obj == null)
 			{
 				MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 			}
 			// ReadInt32 decodes the varint the writer produced with WriteInt32, including the
 			// ten-byte form of negative values.
@@ -239,7 +239,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -259,7 +259,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
 			ST_ClanDetailInfo_PB clanInfo = obj.ClanInfo;
-			SubItemToken token = ProtoWriter.StartSubItem((object)clanInfo, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(clanInfo, writer);
 			GamePBSerializer.Write(clanInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
@@ -280,7 +280,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 				continue;
@@ -288,7 +288,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			if (obj == null)
 			{
 				MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
-				ProtoReader.NoteObject((object)created, reader);
+				ProtoReader.NoteObject(created, reader);
 			}
 			MSG_S2C_ClanDetailInfo_PB target = obj;
 			object clanInfo = obj.ClanInfo;
@@ -303,7 +303,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -352,7 +352,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
@@ -360,7 +360,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				MSG_C2S_JoinClan_PB target = obj;
 				// Only a non-null string is assigned, so Tip keeps its prior value whenever
@@ -376,7 +376,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
@@ -384,7 +384,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -427,7 +427,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
@@ -435,7 +435,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -444,7 +444,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
@@ -452,7 +452,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -489,7 +489,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 			}
@@ -498,7 +498,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -506,7 +506,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -547,7 +547,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
@@ -555,7 +555,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -564,7 +564,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
@@ -572,7 +572,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -612,7 +612,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					reader.AppendExtensionData((IExtensible)(object)obj);
 					continue;
@@ -620,7 +620,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -629,7 +629,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
@@ -637,7 +637,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -671,7 +671,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				reader.AppendExtensionData((IExtensible)(object)obj);
 			}
@@ -680,7 +680,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.UID = reader.ReadInt32();
 			}
@@ -688,7 +688,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -736,7 +736,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						if (obj == null)
 						{
 							MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
-							ProtoReader.NoteObject((object)created, reader);
+							ProtoReader.NoteObject(created, reader);
 						}
 						reader.AppendExtensionData((IExtensible)(object)obj);
 						continue;
@@ -744,7 +744,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					obj.Allowed = reader.ReadBoolean();
 				}
@@ -753,7 +753,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					obj.EventID = reader.ReadInt32();
 				}
@@ -763,7 +763,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
@@ -771,7 +771,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}
@@ -822,7 +822,7 @@ public sealed partial class GamePBSerializer : TypeModel
 							if (obj == null)
 							{
 								MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
-								ProtoReader.NoteObject((object)created, reader);
+								ProtoReader.NoteObject(created, reader);
 							}
 							reader.AppendExtensionData((IExtensible)(object)obj);
 							continue;
@@ -830,7 +830,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						if (obj == null)
 						{
 							MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
-							ProtoReader.NoteObject((object)created, reader);
+							ProtoReader.NoteObject(created, reader);
 						}
 						obj.UID = reader.ReadInt32();
 					}
@@ -839,7 +839,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						if (obj == null)
 						{
 							MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
-							ProtoReader.NoteObject((object)created, reader);
+							ProtoReader.NoteObject(created, reader);
 						}
 						obj.Allowed = reader.ReadBoolean();
 					}
@@ -849,7 +849,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					if (obj == null)
 					{
 						MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
-						ProtoReader.NoteObject((object)created, reader);
+						ProtoReader.NoteObject(created, reader);
 					}
 					obj.EventID = reader.ReadInt32();
 				}
@@ -859,7 +859,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				if (obj == null)
 				{
 					MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
-					ProtoReader.NoteObject((object)created, reader);
+					ProtoReader.NoteObject(created, reader);
 				}
 				obj.ClanID = reader.ReadInt32();
 			}
@@ -867,7 +867,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		if (obj == null)
 		{
 			MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
-			ProtoReader.NoteObject((object)created, reader);
+			ProtoReader.NoteObject(created, reader);
 		}
 		return obj;
 	}

@@ -332,7 +332,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               obj = created;
             }
             obj.ClanID = reader.ReadInt32();
@@ -341,7 +341,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               obj = created;
             }
             obj.UID = reader.ReadInt32();
@@ -350,7 +350,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               obj = created;
             }
             Protocol.MSG_S2CL_ClanTalk_PB target = obj;
@@ -365,7 +365,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
-              ProtoReader.NoteObject((object) created, reader);
+              ProtoReader.NoteObject(created, reader);
               obj = created;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -375,7 +375,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_S2CL_ClanTalk_PB created = new Protocol.MSG_S2CL_ClanTalk_PB();
-        ProtoReader.NoteObject((object) created, reader);
+        ProtoReader.NoteObject(created, reader);
         obj = created;
       }
       return obj;
