@@ -14,7 +14,7 @@ public sealed partial class GamePBSerializer : TypeModel
   {
     // Only the exact type is accepted. A subclass could carry fields this method never writes, so
     // it throws rather than silently dropping them.
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2P_BeginBattle_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_S2P_BeginBattle_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2P_BeginBattle_PB), a.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // Int32 as a varint is sign-extended. A value of 300 takes 2 bytes, but -1 takes 10 bytes, so
@@ -210,7 +210,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_S2C_Tip_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_Tip_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_S2C_Tip_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_Tip_PB), a.GetType());
     string tipContent = a.TipContent;
     if (tipContent != null)
@@ -280,7 +280,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_C2S_CardLevelUp_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2S_CardLevelUp_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_C2S_CardLevelUp_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_CardLevelUp_PB), a.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(a.CardType, dest);
@@ -320,7 +320,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_S2C_CardLevelUp_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_CardLevelUp_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_S2C_CardLevelUp_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_CardLevelUp_PB), a.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(a.CardType, dest);
@@ -371,7 +371,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_C2S_CardUse_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2S_CardUse_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_C2S_CardUse_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2S_CardUse_PB), a.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(a.BattleCardType, dest);
@@ -426,7 +426,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_S2C_CardUse_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_CardUse_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_S2C_CardUse_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_CardUse_PB), a.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(a.BattleCardType, dest);
@@ -476,7 +476,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_C2B_BattleTowerDown_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_C2B_BattleTowerDown_PB), a.GetType());
     ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(a.TowerOwner, dest);
@@ -520,7 +520,7 @@ public sealed partial class GamePBSerializer : TypeModel
   /// </summary>
   private static void Write(MSG_S2C_ChestAsset_PB a, ProtoWriter dest)
   {
-    if ((object)a.GetType() != (object)typeof(global::Protocol.MSG_S2C_ChestAsset_PB))
+    if (a.GetType() != typeof(global::Protocol.MSG_S2C_ChestAsset_PB))
       ThrowUnexpectedSubtype(typeof(global::Protocol.MSG_S2C_ChestAsset_PB), a.GetType());
     global::System.Collections.Generic.List<global::Protocol.ST_ChestEntry_PB> list = a.ChestList;
     if (list != null)

@@ -26,9 +26,9 @@ public sealed partial class GamePBSerializer : TypeModel
 		global::System.Type type = typeof(MSG_S2C_ClanAsset_PB);
 		// The check compares exact runtime types, so a derived instance throws through
 		// ThrowUnexpectedSubtype instead of being written with this type's layout.
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanAsset_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanAsset_PB), obj.GetType());
 		}
 		if (obj.ClanInfo != null)
 		{
@@ -43,7 +43,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		}
 		// This comes after the known fields, so unknown fields captured by an earlier Read are
 		// re-emitted at the end of the message.
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -67,7 +67,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				}
 				// Unrecognised field numbers are copied raw into the object's extension data,
 				// where the matching Write's AppendExtensionData reproduces them.
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -106,9 +106,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_S2C_ClanList_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_S2C_ClanList_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanList_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanList_PB), obj.GetType());
 		}
 		if (obj.ClanList != null)
 		{
@@ -133,7 +133,7 @@ public sealed partial class GamePBSerializer : TypeModel
 				enumerator.Dispose();
 			}
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -152,7 +152,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					MSG_S2C_ClanList_PB created = (obj = new MSG_S2C_ClanList_PB());
 					ProtoReader.NoteObject(created, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -198,14 +198,14 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_C2S_ClanDetailInfo_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_C2S_ClanDetailInfo_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_ClanDetailInfo_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_ClanDetailInfo_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(clanID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -224,7 +224,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					MSG_C2S_ClanDetailInfo_PB created = (obj = new MSG_C2S_ClanDetailInfo_PB());
 					ProtoReader.NoteObject(created, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -251,9 +251,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_S2C_ClanDetailInfo_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_S2C_ClanDetailInfo_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanDetailInfo_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2C_ClanDetailInfo_PB), obj.GetType());
 		}
 		if (obj.ClanInfo != null)
 		{
@@ -263,7 +263,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			GamePBSerializer.Write(clanInfo, writer);
 			ProtoWriter.EndSubItem(token, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -282,7 +282,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					MSG_S2C_ClanDetailInfo_PB created = (obj = new MSG_S2C_ClanDetailInfo_PB());
 					ProtoReader.NoteObject(created, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 				continue;
 			}
 			if (obj == null)
@@ -316,9 +316,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_C2S_JoinClan_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_C2S_JoinClan_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_JoinClan_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_JoinClan_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -331,7 +331,7 @@ public sealed partial class GamePBSerializer : TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
 			ProtoWriter.WriteString(tip, writer);
 		}
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -354,7 +354,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						MSG_C2S_JoinClan_PB created = (obj = new MSG_C2S_JoinClan_PB());
 						ProtoReader.NoteObject(created, reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -398,9 +398,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_S2CL_QuitClan_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_S2CL_QuitClan_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_QuitClan_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_QuitClan_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -408,7 +408,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		int uID = obj.UID;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(uID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -429,7 +429,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						MSG_S2CL_QuitClan_PB created = (obj = new MSG_S2CL_QuitClan_PB());
 						ProtoReader.NoteObject(created, reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -465,14 +465,14 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_CL2S_QuitClan_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_CL2S_QuitClan_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_QuitClan_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_QuitClan_PB), obj.GetType());
 		}
 		int uID = obj.UID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(uID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -491,7 +491,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					MSG_CL2S_QuitClan_PB created = (obj = new MSG_CL2S_QuitClan_PB());
 					ProtoReader.NoteObject(created, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
@@ -518,9 +518,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_C2S_KickMember_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_C2S_KickMember_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_KickMember_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_KickMember_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -528,7 +528,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		int uID = obj.UID;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(uID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -549,7 +549,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						MSG_C2S_KickMember_PB created = (obj = new MSG_C2S_KickMember_PB());
 						ProtoReader.NoteObject(created, reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -584,9 +584,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_S2CL_KickMember_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_S2CL_KickMember_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_KickMember_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_KickMember_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -594,7 +594,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		int uID = obj.UID;
 		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(uID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -614,7 +614,7 @@ public sealed partial class GamePBSerializer : TypeModel
 						MSG_S2CL_KickMember_PB created = (obj = new MSG_S2CL_KickMember_PB());
 						ProtoReader.NoteObject(created, reader);
 					}
-					reader.AppendExtensionData((IExtensible)(object)obj);
+					reader.AppendExtensionData(obj);
 					continue;
 				}
 				if (obj == null)
@@ -648,14 +648,14 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_CL2S_KickMember_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_CL2S_KickMember_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_KickMember_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_CL2S_KickMember_PB), obj.GetType());
 		}
 		int uID = obj.UID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(uID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -673,7 +673,7 @@ public sealed partial class GamePBSerializer : TypeModel
 					MSG_CL2S_KickMember_PB created = (obj = new MSG_CL2S_KickMember_PB());
 					ProtoReader.NoteObject(created, reader);
 				}
-				reader.AppendExtensionData((IExtensible)(object)obj);
+				reader.AppendExtensionData(obj);
 			}
 			else
 			{
@@ -701,9 +701,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_C2S_OpJoinClan_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_C2S_OpJoinClan_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_OpJoinClan_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_C2S_OpJoinClan_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -714,7 +714,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		bool allowed = obj.Allowed;
 		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(allowed, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -738,7 +738,7 @@ public sealed partial class GamePBSerializer : TypeModel
 							MSG_C2S_OpJoinClan_PB created = (obj = new MSG_C2S_OpJoinClan_PB());
 							ProtoReader.NoteObject(created, reader);
 						}
-						reader.AppendExtensionData((IExtensible)(object)obj);
+						reader.AppendExtensionData(obj);
 						continue;
 					}
 					if (obj == null)
@@ -783,9 +783,9 @@ public sealed partial class GamePBSerializer : TypeModel
 	private static void Write(MSG_S2CL_OpJoinClan_PB obj, ProtoWriter writer)
 	{
 		global::System.Type type = typeof(MSG_S2CL_OpJoinClan_PB);
-		if (((object)obj).GetType() != type)
+		if (obj.GetType() != type)
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_OpJoinClan_PB), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(MSG_S2CL_OpJoinClan_PB), obj.GetType());
 		}
 		int clanID = obj.ClanID;
 		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -799,7 +799,7 @@ public sealed partial class GamePBSerializer : TypeModel
 		int uID = obj.UID;
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(uID, writer);
-		ProtoWriter.AppendExtensionData((IExtensible)(object)obj, writer);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
@@ -824,7 +824,7 @@ public sealed partial class GamePBSerializer : TypeModel
 								MSG_S2CL_OpJoinClan_PB created = (obj = new MSG_S2CL_OpJoinClan_PB());
 								ProtoReader.NoteObject(created, reader);
 							}
-							reader.AppendExtensionData((IExtensible)(object)obj);
+							reader.AppendExtensionData(obj);
 							continue;
 						}
 						if (obj == null)

@@ -8,7 +8,7 @@ using ProtoBuf;
       // The check requires the exact runtime type. An instance of a derived class is rejected,
       // because this writer knows only the declared fields and would silently drop a subclass's
       // extra state.
-      if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_SearchClan_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_C2S_SearchClan_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_SearchClan_PB), obj.GetType());
       string name = obj.Name;
       // A null Name is omitted entirely rather than written as an empty string. On reading, an
@@ -62,7 +62,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             Protocol.MSG_C2S_SearchClan_PB target = obj;
@@ -79,7 +79,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             // When a field number repeats, the last value read wins, as in standard protobuf
@@ -90,7 +90,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             obj.PlayerMin = reader.ReadInt32();
@@ -99,7 +99,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             obj.PlayerMax = reader.ReadInt32();
@@ -108,7 +108,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             obj.EnterHonor = reader.ReadInt32();
@@ -117,7 +117,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             obj.OnlyAllowed = reader.ReadBoolean();
@@ -128,7 +128,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-              ProtoReader.NoteObject((object) searchClanPb, reader);
+              ProtoReader.NoteObject(searchClanPb, reader);
               obj = searchClanPb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -139,7 +139,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_C2S_SearchClan_PB searchClanPb = new Protocol.MSG_C2S_SearchClan_PB();
-        ProtoReader.NoteObject((object) searchClanPb, reader);
+        ProtoReader.NoteObject(searchClanPb, reader);
         obj = searchClanPb;
       }
       return obj;
@@ -147,7 +147,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_S2C_BuyAssetInfo_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_S2C_BuyAssetInfo_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_S2C_BuyAssetInfo_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_S2C_BuyAssetInfo_PB), obj.GetType());
       // The list is read once into a local, so the null check and the enumeration use the same
       // reference.
@@ -187,7 +187,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2C_BuyAssetInfo_PB assetInfoPb = new Protocol.MSG_S2C_BuyAssetInfo_PB();
-              ProtoReader.NoteObject((object) assetInfoPb, reader);
+              ProtoReader.NoteObject(assetInfoPb, reader);
               obj = assetInfoPb;
             }
             // Values read here are appended after any already in the list, so reading into an
@@ -225,7 +225,7 @@ using ProtoBuf;
               // Unknown fields in this message go to extension data, as in the other messages
               // here.
               Protocol.MSG_S2C_BuyAssetInfo_PB assetInfoPb = new Protocol.MSG_S2C_BuyAssetInfo_PB();
-              ProtoReader.NoteObject((object) assetInfoPb, reader);
+              ProtoReader.NoteObject(assetInfoPb, reader);
               obj = assetInfoPb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -235,7 +235,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_S2C_BuyAssetInfo_PB assetInfoPb = new Protocol.MSG_S2C_BuyAssetInfo_PB();
-        ProtoReader.NoteObject((object) assetInfoPb, reader);
+        ProtoReader.NoteObject(assetInfoPb, reader);
         obj = assetInfoPb;
       }
       return obj;
@@ -243,7 +243,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_C2S_ClanTalk_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_ClanTalk_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_C2S_ClanTalk_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_ClanTalk_PB), obj.GetType());
       string content = obj.Content;
       // Null Content is skipped, so an empty field 1 is never sent for a missing chat line.
@@ -266,7 +266,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_ClanTalk_PB clanTalkPb = new Protocol.MSG_C2S_ClanTalk_PB();
-              ProtoReader.NoteObject((object) clanTalkPb, reader);
+              ProtoReader.NoteObject(clanTalkPb, reader);
               obj = clanTalkPb;
             }
             Protocol.MSG_C2S_ClanTalk_PB target = obj;
@@ -282,7 +282,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_ClanTalk_PB clanTalkPb = new Protocol.MSG_C2S_ClanTalk_PB();
-              ProtoReader.NoteObject((object) clanTalkPb, reader);
+              ProtoReader.NoteObject(clanTalkPb, reader);
               obj = clanTalkPb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -292,7 +292,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_C2S_ClanTalk_PB clanTalkPb = new Protocol.MSG_C2S_ClanTalk_PB();
-        ProtoReader.NoteObject((object) clanTalkPb, reader);
+        ProtoReader.NoteObject(clanTalkPb, reader);
         obj = clanTalkPb;
       }
       return obj;
@@ -300,7 +300,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_S2CL_ClanTalk_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_S2CL_ClanTalk_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_S2CL_ClanTalk_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_S2CL_ClanTalk_PB), obj.GetType());
       // ClanID and UID are written unconditionally, so a receiver always sees both fields, even as
       // zero.
@@ -383,7 +383,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_C2S_ClanBattle_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_ClanBattle_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_C2S_ClanBattle_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_ClanBattle_PB), obj.GetType());
       string tip = obj.Tip;
       // A null Tip is omitted.
@@ -406,7 +406,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_ClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_ClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             Protocol.MSG_C2S_ClanBattle_PB target = obj;
@@ -421,7 +421,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_ClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_ClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -431,7 +431,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_C2S_ClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_ClanBattle_PB();
-        ProtoReader.NoteObject((object) clanBattlePb, reader);
+        ProtoReader.NoteObject(clanBattlePb, reader);
         obj = clanBattlePb;
       }
       return obj;
@@ -439,7 +439,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_S2CL_ClanBattle_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_S2CL_ClanBattle_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_S2CL_ClanBattle_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_S2CL_ClanBattle_PB), obj.GetType());
       int clanId = obj.ClanID;
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -469,7 +469,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_ClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.ClanID = reader.ReadInt32();
@@ -478,7 +478,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_ClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.UID = reader.ReadInt32();
@@ -487,7 +487,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_ClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             Protocol.MSG_S2CL_ClanBattle_PB target = obj;
@@ -502,7 +502,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_ClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_ClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -512,7 +512,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_S2CL_ClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_ClanBattle_PB();
-        ProtoReader.NoteObject((object) clanBattlePb, reader);
+        ProtoReader.NoteObject(clanBattlePb, reader);
         obj = clanBattlePb;
       }
       return obj;
@@ -520,7 +520,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_C2S_BeginClanBattle_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_BeginClanBattle_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_C2S_BeginClanBattle_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_BeginClanBattle_PB), obj.GetType());
       // EventID is the only known field and is always written, even when it is zero.
       int eventId = obj.EventID;
@@ -540,7 +540,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_BeginClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.EventID = reader.ReadInt32();
@@ -549,7 +549,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_BeginClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -559,7 +559,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_C2S_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_BeginClanBattle_PB();
-        ProtoReader.NoteObject((object) clanBattlePb, reader);
+        ProtoReader.NoteObject(clanBattlePb, reader);
         obj = clanBattlePb;
       }
       return obj;
@@ -567,7 +567,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_S2CL_BeginClanBattle_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_S2CL_BeginClanBattle_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_S2CL_BeginClanBattle_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_S2CL_BeginClanBattle_PB), obj.GetType());
       // Field order on the wire is EventID, ClanID, UID. Read accepts them in any order because it
       // dispatches on the number.
@@ -594,7 +594,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_BeginClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.EventID = reader.ReadInt32();
@@ -603,7 +603,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_BeginClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.ClanID = reader.ReadInt32();
@@ -612,7 +612,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_BeginClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.UID = reader.ReadInt32();
@@ -621,7 +621,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_BeginClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -631,7 +631,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_S2CL_BeginClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_BeginClanBattle_PB();
-        ProtoReader.NoteObject((object) clanBattlePb, reader);
+        ProtoReader.NoteObject(clanBattlePb, reader);
         obj = clanBattlePb;
       }
       return obj;
@@ -639,7 +639,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_C2S_CancelClanBattle_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_CancelClanBattle_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_C2S_CancelClanBattle_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_CancelClanBattle_PB), obj.GetType());
       // EventID is the only field this message carries and is always written.
       int eventId = obj.EventID;
@@ -659,7 +659,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_CancelClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.EventID = reader.ReadInt32();
@@ -668,7 +668,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_CancelClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -678,7 +678,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_C2S_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_C2S_CancelClanBattle_PB();
-        ProtoReader.NoteObject((object) clanBattlePb, reader);
+        ProtoReader.NoteObject(clanBattlePb, reader);
         obj = clanBattlePb;
       }
       return obj;
@@ -686,7 +686,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_S2CL_CancelClanBattle_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_S2CL_CancelClanBattle_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_S2CL_CancelClanBattle_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_S2CL_CancelClanBattle_PB), obj.GetType());
       // EventID and ClanID are fields 1 and 2. Read maps the same numbers back.
       int eventId = obj.EventID;
@@ -709,7 +709,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_CancelClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.EventID = reader.ReadInt32();
@@ -718,7 +718,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_CancelClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             obj.ClanID = reader.ReadInt32();
@@ -727,7 +727,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_S2CL_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_CancelClanBattle_PB();
-              ProtoReader.NoteObject((object) clanBattlePb, reader);
+              ProtoReader.NoteObject(clanBattlePb, reader);
               obj = clanBattlePb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -737,7 +737,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_S2CL_CancelClanBattle_PB clanBattlePb = new Protocol.MSG_S2CL_CancelClanBattle_PB();
-        ProtoReader.NoteObject((object) clanBattlePb, reader);
+        ProtoReader.NoteObject(clanBattlePb, reader);
         obj = clanBattlePb;
       }
       return obj;
@@ -745,7 +745,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_C2S_ClanCard_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_C2S_ClanCard_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_C2S_ClanCard_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_C2S_ClanCard_PB), obj.GetType());
       // CardTypeID is written as field 1 even when it is zero.
       ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
@@ -764,7 +764,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_ClanCard_PB clanCardPb = new Protocol.MSG_C2S_ClanCard_PB();
-              ProtoReader.NoteObject((object) clanCardPb, reader);
+              ProtoReader.NoteObject(clanCardPb, reader);
               obj = clanCardPb;
             }
             obj.CardTypeID = reader.ReadInt32();
@@ -773,7 +773,7 @@ using ProtoBuf;
             if (obj == null)
             {
               Protocol.MSG_C2S_ClanCard_PB clanCardPb = new Protocol.MSG_C2S_ClanCard_PB();
-              ProtoReader.NoteObject((object) clanCardPb, reader);
+              ProtoReader.NoteObject(clanCardPb, reader);
               obj = clanCardPb;
             }
             reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
@@ -783,7 +783,7 @@ using ProtoBuf;
       if (obj == null)
       {
         Protocol.MSG_C2S_ClanCard_PB clanCardPb = new Protocol.MSG_C2S_ClanCard_PB();
-        ProtoReader.NoteObject((object) clanCardPb, reader);
+        ProtoReader.NoteObject(clanCardPb, reader);
         obj = clanCardPb;
       }
       return obj;
@@ -791,7 +791,7 @@ using ProtoBuf;
 
     private static void Write(Protocol.MSG_S2CL_ClanCard_PB obj, ProtoBuf.ProtoWriter writer)
     {
-      if ((object) obj.GetType() != typeof (Protocol.MSG_S2CL_ClanCard_PB))
+      if (obj.GetType() != typeof (Protocol.MSG_S2CL_ClanCard_PB))
         GamePBSerializer.ThrowUnexpectedSubtype(typeof (Protocol.MSG_S2CL_ClanCard_PB), obj.GetType());
       // All four ints are written unconditionally, as fields 1–4. Their numbering must match the
       // reader of this message.

@@ -24,9 +24,9 @@ public sealed partial class GamePBSerializer : TypeModel
     {
         // Only the exact class passes. A derived instance throws here, because this overload
         // writes only the members of the declared class.
-        if (((object)obj).GetType() != typeof(Protocol.MSG_S2C_MailAsset_PB))
+        if (obj.GetType() != typeof(Protocol.MSG_S2C_MailAsset_PB))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_MailAsset_PB), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_MailAsset_PB), obj.GetType());
         }
         System.Collections.Generic.List<Protocol.ST_MailAssetEntry_PB> entries = obj.EntryList;
         if (entries != null)
@@ -134,9 +134,9 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.MSG_C2S_MailEntryInfo_PB obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Protocol.MSG_C2S_MailEntryInfo_PB))
+        if (obj.GetType() != typeof(Protocol.MSG_C2S_MailEntryInfo_PB))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_MailEntryInfo_PB), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_MailEntryInfo_PB), obj.GetType());
         }
         int mailId = obj.MailID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -197,9 +197,9 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.MSG_C2S_ClanMessage_PB obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Protocol.MSG_C2S_ClanMessage_PB))
+        if (obj.GetType() != typeof(Protocol.MSG_C2S_ClanMessage_PB))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_ClanMessage_PB), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_C2S_ClanMessage_PB), obj.GetType());
         }
         string title = obj.Title;
         if (title != null)
@@ -291,9 +291,9 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.MSG_S2CL_ClanMessage_PB obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Protocol.MSG_S2CL_ClanMessage_PB))
+        if (obj.GetType() != typeof(Protocol.MSG_S2CL_ClanMessage_PB))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2CL_ClanMessage_PB), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2CL_ClanMessage_PB), obj.GetType());
         }
         // ClanID and UID have no presence check, so an unset value of 0 is written and read back
         // as 0.
@@ -439,9 +439,9 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.MSG_CL2S_ClanMessage_PB obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Protocol.MSG_CL2S_ClanMessage_PB))
+        if (obj.GetType() != typeof(Protocol.MSG_CL2S_ClanMessage_PB))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_CL2S_ClanMessage_PB), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_CL2S_ClanMessage_PB), obj.GetType());
         }
         int clanId = obj.ClanID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -581,9 +581,9 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     private static void Write(Protocol.MSG_S2C_InvalidClan_PB obj, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(Protocol.MSG_S2C_InvalidClan_PB))
+        if (obj.GetType() != typeof(Protocol.MSG_S2C_InvalidClan_PB))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_InvalidClan_PB), ((object)obj).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.MSG_S2C_InvalidClan_PB), obj.GetType());
         }
         int clanId = obj.ClanID;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);

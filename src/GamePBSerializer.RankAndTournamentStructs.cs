@@ -23,7 +23,7 @@ using Protocol;
         private static void Write(Protocol.ST_GoldSellEntry_PB obj, pb::ProtoWriter writer) {
             // Only the exact type is accepted. A derived instance throws through
             // ThrowUnexpectedSubtype instead of being written with only the members listed here.
-            if ((object)obj.GetType() != typeof(Protocol.ST_GoldSellEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_GoldSellEntry_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_GoldSellEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_GoldSellEntry_PB), obj.GetType());
             int num;
             num = obj.GoldCount;
             // WriteInt32 with Varint uses standard protobuf encoding. For example, 5 takes one
@@ -91,7 +91,7 @@ using Protocol;
         /// repeated field. A null list and an empty list both produce no field 1 on the wire.
         /// </summary>
         private static void Write(Protocol.ST_GoldSell_PB obj, pb::ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(Protocol.ST_GoldSell_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_GoldSell_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_GoldSell_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_GoldSell_PB), obj.GetType());
             scg::List<Protocol.ST_GoldSellEntry_PB> list;
             list = obj.List;
             if (list != null) {
@@ -150,7 +150,7 @@ using Protocol;
         /// ClanID and AllianceName are skipped when they hold a default or empty value.
         /// </summary>
         private static void Write(Protocol.ST_HonorRankEntry_PB obj, pb::ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(Protocol.ST_HonorRankEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_HonorRankEntry_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_HonorRankEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_HonorRankEntry_PB), obj.GetType());
             int num;
             num = obj.UID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -257,7 +257,7 @@ using Protocol;
         /// 8 bytes: four one-byte headers, each followed by a one-byte zero.
         /// </summary>
         private static void Write(Protocol.ST_ClanRankEntry_PB obj, pb::ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(Protocol.ST_ClanRankEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ClanRankEntry_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_ClanRankEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ClanRankEntry_PB), obj.GetType());
             int num;
             num = obj.ClanID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -313,7 +313,7 @@ using Protocol;
         /// no empty-string check.
         /// </summary>
         private static void Write(Protocol.ST_HonorInfoEntry_PB obj, pb::ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(Protocol.ST_HonorInfoEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_HonorInfoEntry_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_HonorInfoEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_HonorInfoEntry_PB), obj.GetType());
             int num;
             num = obj.UID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -389,7 +389,7 @@ using Protocol;
         /// bytes in all.
         /// </summary>
         private static void Write(Protocol.ST_TournamentBasicInfo_PB obj, pb::ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(Protocol.ST_TournamentBasicInfo_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentBasicInfo_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_TournamentBasicInfo_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentBasicInfo_PB), obj.GetType());
             int num;
             num = obj.State;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -429,7 +429,7 @@ using Protocol;
         /// is null or empty.
         /// </summary>
         private static void Write(Protocol.ST_TournamentDetailInfo_PB obj, pb::ProtoWriter writer) {
-            if ((object)obj.GetType() != typeof(Protocol.ST_TournamentDetailInfo_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentDetailInfo_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_TournamentDetailInfo_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentDetailInfo_PB), obj.GetType());
             int num;
             num = obj.ID;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
@@ -531,7 +531,7 @@ using Protocol;
         private static void Write(Protocol.ST_TournamentBattleRecordEntry_PB obj, pb::ProtoWriter writer) {
             // The exact-type check matches the other Write overloads: a subclass of the record
             // type throws instead of being written with only these four fields.
-            if ((object)obj.GetType() != typeof(Protocol.ST_TournamentBattleRecordEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentBattleRecordEntry_PB), obj.GetType());
+            if (obj.GetType() != typeof(Protocol.ST_TournamentBattleRecordEntry_PB)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_TournamentBattleRecordEntry_PB), obj.GetType());
             int num;
             num = obj.Round;
             pb::ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
