@@ -27,8 +27,8 @@ public sealed partial class GamePBSerializer : TypeModel
         // The check is for an exact type, not assignability, so a derived instance is rejected.
         // This method writes only the fields declared here and no subtype marker, so a subclass
         // could not be rebuilt on read.
-        if (((object)value).GetType() != typeof(Protocol.ST_BattleFinishEntry_PB))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_BattleFinishEntry_PB), ((object)value).GetType());
+        if (value.GetType() != typeof(Protocol.ST_BattleFinishEntry_PB))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_BattleFinishEntry_PB), value.GetType());
         // Each int goes out as a key varint of (field << 3) | wire type, followed by the value
         // varint. For field 1 the key is (1 << 3) | 0 = 0x08, so PlayerID 5 takes two bytes, 08
         // 05. A negative int32 is sign-extended and takes ten value bytes.
@@ -79,7 +79,7 @@ public sealed partial class GamePBSerializer : TypeModel
                     // length is written as a prefix ahead of the payload. Every StartSubItem must
                     // be paired with an EndSubItem on the same writer before the next sibling
                     // field is written.
-                    SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     // Overload resolution picks the Write for the element's static type, so the
                     // nested card is written by its own serializer method, not by this one.
                     Write(current, writer);
@@ -98,7 +98,7 @@ public sealed partial class GamePBSerializer : TypeModel
                 {
                     Protocol.ST_KeyFrameEvent_PB current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -438,8 +438,8 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     static void Write(Protocol.ST_CardSellEntry_PB value, ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(Protocol.ST_CardSellEntry_PB))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_CardSellEntry_PB), ((object)value).GetType());
+        if (value.GetType() != typeof(Protocol.ST_CardSellEntry_PB))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_CardSellEntry_PB), value.GetType());
         int cardId = value.CardID;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(cardId, writer);
@@ -449,7 +449,7 @@ public sealed partial class GamePBSerializer : TypeModel
         if (price != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)price, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(price, writer);
             Write(price, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -540,8 +540,8 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     static void Write(Protocol.ST_OpenChestEntry_PB value, ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(Protocol.ST_OpenChestEntry_PB))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_OpenChestEntry_PB), ((object)value).GetType());
+        if (value.GetType() != typeof(Protocol.ST_OpenChestEntry_PB))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_OpenChestEntry_PB), value.GetType());
         // Wire type Fixed64 means Current is written as exactly eight little-endian bytes,
         // whatever its size, instead of as a varint. The key is (1 << 3) | 1 = 0x09, so the field
         // always takes nine bytes.
@@ -554,7 +554,7 @@ public sealed partial class GamePBSerializer : TypeModel
         if (items != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)items, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(items, writer);
             Write(items, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -629,8 +629,8 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     static void Write(Protocol.ST_CardSell_PB value, ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(Protocol.ST_CardSell_PB))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_CardSell_PB), ((object)value).GetType());
+        if (value.GetType() != typeof(Protocol.ST_CardSell_PB))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_CardSell_PB), value.GetType());
         // LeftTime is written even when zero, so its presence on the wire does not depend on the
         // value.
         int leftTime = value.LeftTime;
@@ -647,7 +647,7 @@ public sealed partial class GamePBSerializer : TypeModel
                 {
                     Protocol.ST_CardSellEntry_PB current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
@@ -730,8 +730,8 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     static void Write(Protocol.ST_ChestSellEntry_PB value, ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(Protocol.ST_ChestSellEntry_PB))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ChestSellEntry_PB), ((object)value).GetType());
+        if (value.GetType() != typeof(Protocol.ST_ChestSellEntry_PB))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ChestSellEntry_PB), value.GetType());
         int chestType = value.ChestType;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(chestType, writer);
@@ -744,7 +744,7 @@ public sealed partial class GamePBSerializer : TypeModel
         if (price != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-            SubItemToken token = ProtoWriter.StartSubItem((object)price, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(price, writer);
             Write(price, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
@@ -824,8 +824,8 @@ public sealed partial class GamePBSerializer : TypeModel
     /// </summary>
     static void Write(Protocol.ST_ChestSell_PB value, ProtoWriter writer)
     {
-        if (((object)value).GetType() != typeof(Protocol.ST_ChestSell_PB))
-            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ChestSell_PB), ((object)value).GetType());
+        if (value.GetType() != typeof(Protocol.ST_ChestSell_PB))
+            TypeModel.ThrowUnexpectedSubtype(typeof(Protocol.ST_ChestSell_PB), value.GetType());
         // Each chest entry is written under key (1 << 3) | 2 = 0x0A with its own length prefix. A
         // null list writes only the extension data.
         List<Protocol.ST_ChestSellEntry_PB> list = value.List;
@@ -837,7 +837,7 @@ public sealed partial class GamePBSerializer : TypeModel
                 {
                     Protocol.ST_ChestSellEntry_PB current = enumerator.Current;
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-                    SubItemToken token = ProtoWriter.StartSubItem((object)current, writer);
+                    SubItemToken token = ProtoWriter.StartSubItem(current, writer);
                     Write(current, writer);
                     ProtoWriter.EndSubItem(token, writer);
                 }
