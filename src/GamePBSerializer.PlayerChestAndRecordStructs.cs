@@ -83,16 +83,16 @@ public sealed partial class GamePBSerializer : TypeModel {
         }
         List<ST_CardAssetEntry_PB> cardList = obj.CardList;
         if (cardList != null) {            
-            List<ST_CardAssetEntry_PB> tmp51 = cardList;
-            for (int tmp52 = 0; tmp52 < tmp51.Count; tmp52++) {
-                ST_CardAssetEntry_PB tmp53 = tmp51[tmp52];
+            List<ST_CardAssetEntry_PB> list = cardList;
+            for (int i = 0; i < list.Count; i++) {
+                ST_CardAssetEntry_PB item = list[i];
                 // Each card is its own length-delimited record under field 6, whose header byte is
                 // 6*8+2 = 50. The list is not packed, and an empty or null list writes nothing.
                 ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.String, writer);
                 // StartSubItem and EndSubItem must stay paired around the nested Write so that the
                 // length prefix covers exactly the card bytes.
-                SubItemToken token = ProtoWriter.StartSubItem(tmp53, writer);
-                Write(tmp53, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -147,20 +147,18 @@ public sealed partial class GamePBSerializer : TypeModel {
                     continue;
                 case 4:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_BattelePlayerEntry_PB(), reader);}
-                    ST_BattelePlayerEntry_PB field250 = obj;
                     string playerName = reader.ReadString();
                     // The null check means a string read from the wire never clears a name already
                     // set on a reused object.
                     if (playerName != null) {                    
-                        field250.PlayerName = playerName;
+                        obj.PlayerName = playerName;
                     }
                     continue;
                 case 5:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_BattelePlayerEntry_PB(), reader);}
-                    ST_BattelePlayerEntry_PB field270 = obj;
                     string allianceName = reader.ReadString();
                     if (allianceName != null) {                    
-                        field270.AllianceName = allianceName;
+                        obj.AllianceName = allianceName;
                     }
                     continue;
                 case 6:
@@ -168,22 +166,21 @@ public sealed partial class GamePBSerializer : TypeModel {
                     // Repeated card entries are collected here. The do/while consumes all
                     // consecutive field-6 records at once, and a later non-adjacent field 6
                     // re-enters this case.
-                    List<ST_CardAssetEntry_PB> field290 = obj.CardList;
-                    if (field290 == null) {field290 = new List<ST_CardAssetEntry_PB>();}
+                    List<ST_CardAssetEntry_PB> cardList = obj.CardList;
+                    if (cardList == null) {cardList = new List<ST_CardAssetEntry_PB>();}
                     // The current field number is captured before the loop, because
                     // TryReadFieldHeader advances only while the next header matches it.
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<ST_CardAssetEntry_PB> list300 = field290;
                             // Each card is read inside its own sub-item window, so the nested Read
                             // stops at the length boundary instead of running into the parent's
                             // fields.
-                            SubItemToken token301 = ProtoReader.StartSubItem(reader);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
                             // Null is passed, so each element is a fresh instance and never merges
                             // into an existing card.
-                            ST_CardAssetEntry_PB tmp310 = Read((ST_CardAssetEntry_PB)null, reader);
-                            ProtoReader.EndSubItem(token301, reader);
-                        list300.Add(tmp310);
+                            ST_CardAssetEntry_PB item = Read((ST_CardAssetEntry_PB)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                        cardList.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 case 7:
@@ -242,12 +239,12 @@ public sealed partial class GamePBSerializer : TypeModel {
         ProtoWriter.WriteInt64(obj.FrameID, writer);
         List<ST_KeyFrameAction_PB> actionList = obj.ActionList;
         if (actionList != null) {            
-            List<ST_KeyFrameAction_PB> tmp21 = actionList;
-            for (int tmp22 = 0; tmp22 < tmp21.Count; tmp22++) {
-                ST_KeyFrameAction_PB tmp23 = tmp21[tmp22];
+            List<ST_KeyFrameAction_PB> list = actionList;
+            for (int i = 0; i < list.Count; i++) {
+                ST_KeyFrameAction_PB item = list[i];
                 ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-                SubItemToken token = ProtoWriter.StartSubItem(tmp23, writer);
-                Write(tmp23, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
@@ -263,17 +260,16 @@ public sealed partial class GamePBSerializer : TypeModel {
                     continue;
                 case 2:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_KeyFrameEvent_PB(), reader);}
-                    List<ST_KeyFrameAction_PB> field250 = obj.ActionList;
-                    if (field250 == null) {field250 = new List<ST_KeyFrameAction_PB>();}
+                    List<ST_KeyFrameAction_PB> actionList = obj.ActionList;
+                    if (actionList == null) {actionList = new List<ST_KeyFrameAction_PB>();}
                     // Same pattern as the card list: consecutive field-2 records are drained in
                     // one pass, and each action is a fresh instance.
                     int fieldNumber = reader.FieldNumber;
                     do {
-                        List<ST_KeyFrameAction_PB> list260 = field250;
-                            SubItemToken token261 = ProtoReader.StartSubItem(reader);
-                            ST_KeyFrameAction_PB tmp270 = Read((ST_KeyFrameAction_PB)null, reader);
-                            ProtoReader.EndSubItem(token261, reader);
-                        list260.Add(tmp270);
+                            SubItemToken token = ProtoReader.StartSubItem(reader);
+                            ST_KeyFrameAction_PB item = Read((ST_KeyFrameAction_PB)null, reader);
+                            ProtoReader.EndSubItem(token, reader);
+                        actionList.Add(item);
                     } while (reader.TryReadFieldHeader(fieldNumber));
                     continue;
                 default:
@@ -342,9 +338,9 @@ public sealed partial class GamePBSerializer : TypeModel {
         ST_BattelePlayerEntry_PB oppInfo = obj.OppInfo;
         if (oppInfo != null) {            
             ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
-            SubItemToken token21 = ProtoWriter.StartSubItem(oppInfo, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(oppInfo, writer);
             Write(oppInfo, writer);
-            ProtoWriter.EndSubItem(token21, writer);
+            ProtoWriter.EndSubItem(token, writer);
         }
         ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
         ProtoWriter.WriteInt32(obj.Result, writer);
@@ -372,30 +368,28 @@ public sealed partial class GamePBSerializer : TypeModel {
             switch (field) {
   case 1:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_Record_PB(), reader);}
-                    ST_Record_PB field250 = obj;
                         // The existing MyInfo is passed into Read, so a second field-1 record on
                         // the wire updates the same entry field by field. A card list in it is
                         // extended, not replaced.
                         ST_BattelePlayerEntry_PB myInfo = obj.MyInfo;
                         SubItemToken token = ProtoReader.StartSubItem(reader);
-                        ST_BattelePlayerEntry_PB tmp261 = Read(myInfo, reader);
+                        ST_BattelePlayerEntry_PB mergedMyInfo = Read(myInfo, reader);
                         ProtoReader.EndSubItem(token, reader);
                     // Read never returns null, so this check only guards assignment. When MyInfo
                     // was already set, the same instance is stored back.
-                    if (tmp261 != null) {                    
-                        field250.MyInfo = tmp261;
+                    if (mergedMyInfo != null) {                    
+                        obj.MyInfo = mergedMyInfo;
                     }
                     continue;
                 case 2:
                     if (obj == null) {ProtoReader.NoteObject(obj = new ST_Record_PB(), reader);}
-                    ST_Record_PB field270 = obj;
                         // OppInfo follows the same merge rule as MyInfo, using field 2.
                         ST_BattelePlayerEntry_PB oppInfo = obj.OppInfo;
-                        SubItemToken token27 = ProtoReader.StartSubItem(reader);
-                        ST_BattelePlayerEntry_PB tmp281 = Read(oppInfo, reader);
-                        ProtoReader.EndSubItem(token27, reader);
-                    if (tmp281 != null) {                    
-                        field270.OppInfo = tmp281;
+                        SubItemToken oppInfoToken = ProtoReader.StartSubItem(reader);
+                        ST_BattelePlayerEntry_PB mergedOppInfo = Read(oppInfo, reader);
+                        ProtoReader.EndSubItem(oppInfoToken, reader);
+                    if (mergedOppInfo != null) {                    
+                        obj.OppInfo = mergedOppInfo;
                     }
                     continue;
                 case 3:
