@@ -130,14 +130,13 @@ public sealed partial class GamePBSerializer : TypeModel {
 				// the existing object. If field 3 appears twice, the second copy updates the
 				// object built from the first. When Position was null, the nested Read creates a
 				// new object.
-				var podEx_instance = instance;
-				var podEx_value = instance.Position;
+				var position = instance.Position;
 				SubItemToken sitoken = ProtoReader.StartSubItem(source);
-				var position = Read(podEx_value, source);
+				var merged = Read(position, source);
 				ProtoReader.EndSubItem(sitoken, source);
 				// The value is assigned only when the nested Read returned an object. Otherwise
 				// the previous Position is kept.
-				if (position != null) podEx_instance.Position = position;
+				if (merged != null) instance.Position = merged;
 				break;
 			default:
 				if (instance == null) {
@@ -182,12 +181,11 @@ public sealed partial class GamePBSerializer : TypeModel {
 				}
 				// Same merge rule as Position above: a repeated field 1 merges into the Event
 				// already read instead of replacing it.
-				var podEx_instance = instance;
-				var podEx_value = instance.Event;
+				var frameEvent = instance.Event;
 				SubItemToken sitoken = ProtoReader.StartSubItem(source);
-				var value = Read(podEx_value, source);
+				var merged = Read(frameEvent, source);
 				ProtoReader.EndSubItem(sitoken, source);
-				if (value != null) podEx_instance.Event = value;
+				if (merged != null) instance.Event = merged;
 				break;
 			default:
 				if (instance == null) {
@@ -222,10 +220,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 		List<global::Protocol.ST_BattelePlayerEntry_PB> playerList = instance.PlayerList;
 		if (playerList != null)
 		{
-			List<global::Protocol.ST_BattelePlayerEntry_PB>.Enumerator enumerator1 = playerList.GetEnumerator();
-			while (enumerator1.MoveNext())
+			List<global::Protocol.ST_BattelePlayerEntry_PB>.Enumerator enumerator = playerList.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				global::Protocol.ST_BattelePlayerEntry_PB instanceData = enumerator1.Current;
+				global::Protocol.ST_BattelePlayerEntry_PB instanceData = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 				SubItemToken stoken = ProtoWriter.StartSubItem(instanceData, dest);
 				Write(instanceData, dest);
@@ -238,10 +236,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 		List<global::Protocol.ST_KeyFrameEvent_PB> list = instance.List;
 		if (list != null)
 		{
-			List<global::Protocol.ST_KeyFrameEvent_PB>.Enumerator enumerator2 = list.GetEnumerator();
-			while (enumerator2.MoveNext())
+			List<global::Protocol.ST_KeyFrameEvent_PB>.Enumerator enumerator = list.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				global::Protocol.ST_KeyFrameEvent_PB instanceData = enumerator2.Current;
+				global::Protocol.ST_KeyFrameEvent_PB instanceData = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
 				SubItemToken stoken = ProtoWriter.StartSubItem(instanceData, dest);
 				Write(instanceData, dest);
@@ -251,10 +249,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 		List<int> battleCardList = instance.BattleCardList;
 		if (battleCardList != null)
 		{
-			List<int>.Enumerator enumerator3 = battleCardList.GetEnumerator();
-			while (enumerator3.MoveNext())
+			List<int>.Enumerator enumerator = battleCardList.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				int listValue = enumerator3.Current;
+				int listValue = enumerator.Current;
 				// Every card value gets its own header. For example, BattleCardList [3, 5] becomes
 				// header 7, then 3, then header 7, then 5. The Read below accepts this form as
 				// well as the packed one.
@@ -371,10 +369,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 				// 5. HasSubValue stops at the end of the sub-item.
 				if (source.WireType == WireType.String)
 				{
-					SubItemToken stoken1 = ProtoReader.StartSubItem(source);
+					SubItemToken token = ProtoReader.StartSubItem(source);
 					while (ProtoReader.HasSubValue(WireType.Variant, source))
 						battleCardList.Add(source.ReadInt32());
-					ProtoReader.EndSubItem(stoken1, source);
+					ProtoReader.EndSubItem(token, source);
 				}
 				else {
 					// This is the unpacked form, matching what Write emits. Consecutive headers
@@ -431,10 +429,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 		List<global::Protocol.ST_CashAssetEntry_PB> cashList = instance.CashList;
 		if (cashList != null)
 		{
-			List<global::Protocol.ST_CashAssetEntry_PB>.Enumerator enumerator1 = cashList.GetEnumerator();
-			while (enumerator1.MoveNext())
+			List<global::Protocol.ST_CashAssetEntry_PB>.Enumerator enumerator = cashList.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				global::Protocol.ST_CashAssetEntry_PB instanceData = enumerator1.Current;
+				global::Protocol.ST_CashAssetEntry_PB instanceData = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken stoken = ProtoWriter.StartSubItem(instanceData, dest);
 				Write(instanceData, dest);
@@ -580,10 +578,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 		List<global::Protocol.ST_CardAssetEntry_PB> cardList = instance.CardList;
 		if (cardList != null)
 		{
-			List<global::Protocol.ST_CardAssetEntry_PB>.Enumerator enumerator1 = cardList.GetEnumerator();
-			while (enumerator1.MoveNext())
+			List<global::Protocol.ST_CardAssetEntry_PB>.Enumerator enumerator = cardList.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				global::Protocol.ST_CardAssetEntry_PB instanceData = enumerator1.Current;
+				global::Protocol.ST_CardAssetEntry_PB instanceData = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				SubItemToken stoken = ProtoWriter.StartSubItem(instanceData, dest);
 				Write(instanceData, dest);
@@ -593,10 +591,10 @@ public sealed partial class GamePBSerializer : TypeModel {
 		List<global::Protocol.ST_BattleDeck_PB> battleDeckList = instance.BattleDeckList;
 		if (battleDeckList != null)
 		{
-			List<global::Protocol.ST_BattleDeck_PB>.Enumerator enumerator2 = battleDeckList.GetEnumerator();
-			while (enumerator2.MoveNext())
+			List<global::Protocol.ST_BattleDeck_PB>.Enumerator enumerator = battleDeckList.GetEnumerator();
+			while (enumerator.MoveNext())
 			{
-				global::Protocol.ST_BattleDeck_PB instanceData = enumerator2.Current;
+				global::Protocol.ST_BattleDeck_PB instanceData = enumerator.Current;
 				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 				SubItemToken stoken = ProtoWriter.StartSubItem(instanceData, dest);
 				Write(instanceData, dest);
