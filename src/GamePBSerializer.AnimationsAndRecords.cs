@@ -36,12 +36,11 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_ArenaChange_PB)(obj = new MSG_S2C_ArenaChange_PB());
+					  value = new MSG_S2C_ArenaChange_PB();
 					  // NoteObject registers the new instance with the reader for protobuf-net's
 					  // object tracking. Each creation path below repeats it, so whichever field
 					  // comes first, the object is noted before it is filled.
-					  ProtoReader.NoteObject(obj, source);
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  // ReadInt32 decodes the varint that follows the header, so a sign-extended
 				  // ten-byte negative value comes back as the original negative int.
@@ -50,18 +49,16 @@
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_ArenaChange_PB)(created = new MSG_S2C_ArenaChange_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_ArenaChange_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.NewLevel = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_ArenaChange_PB)(created = new MSG_S2C_ArenaChange_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_ArenaChange_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  // Any field number not handled above is copied into the object's extension
 				  // storage instead of being dropped, so a later Write can send it back out
@@ -74,9 +71,8 @@
 		  // caller still gets a default instance rather than null.
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_ArenaChange_PB)(created = new MSG_S2C_ArenaChange_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_ArenaChange_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -117,18 +113,16 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_AddGoldAnimation_PB)(obj = new MSG_S2C_AddGoldAnimation_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2C_AddGoldAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.AddCount = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_AddGoldAnimation_PB)(created = new MSG_S2C_AddGoldAnimation_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_AddGoldAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -136,9 +130,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_AddGoldAnimation_PB)(created = new MSG_S2C_AddGoldAnimation_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_AddGoldAnimation_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -172,18 +165,16 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_AddExpAnimation_PB)(obj = new MSG_S2C_AddExpAnimation_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2C_AddExpAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.AddCount = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_AddExpAnimation_PB)(created = new MSG_S2C_AddExpAnimation_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_AddExpAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -191,9 +182,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_AddExpAnimation_PB)(created = new MSG_S2C_AddExpAnimation_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_AddExpAnimation_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -228,27 +218,24 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(obj = new MSG_S2C_PlayerUpgradeAnimation_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2C_PlayerUpgradeAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.OldLevel = source.ReadInt32();
 				  break;
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(created = new MSG_S2C_PlayerUpgradeAnimation_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayerUpgradeAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.NewLevel = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(created = new MSG_S2C_PlayerUpgradeAnimation_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayerUpgradeAnimation_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -256,9 +243,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_PlayerUpgradeAnimation_PB)(created = new MSG_S2C_PlayerUpgradeAnimation_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_PlayerUpgradeAnimation_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -314,18 +300,16 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_OpenChest_PB)(obj = new MSG_S2C_OpenChest_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2C_OpenChest_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.ChestType = source.ReadInt32();
 				  break;
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_OpenChest_PB)(created = new MSG_S2C_OpenChest_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_OpenChest_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  {
 					  // When the message already holds a list, decoded entries are appended to it,
@@ -353,9 +337,8 @@
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_OpenChest_PB)(created = new MSG_S2C_OpenChest_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_OpenChest_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -363,9 +346,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_OpenChest_PB)(created = new MSG_S2C_OpenChest_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_OpenChest_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -397,18 +379,16 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_M2R_BattleRecord_PB)(obj = new MSG_M2R_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_M2R_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.ServerID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_M2R_BattleRecord_PB)(created = new MSG_M2R_BattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_M2R_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -416,9 +396,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_M2R_BattleRecord_PB)(created = new MSG_M2R_BattleRecord_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_M2R_BattleRecord_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -468,18 +447,16 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_R2M_BattleRecord_PB)(obj = new MSG_R2M_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_R2M_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.ServerID = source.ReadInt32();
 				  break;
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_R2M_BattleRecord_PB)(created = new MSG_R2M_BattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_R2M_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  {
 					  List<ST_Record_PB> list = value.List ?? new List<ST_Record_PB>();
@@ -500,9 +477,8 @@
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_R2M_BattleRecord_PB)(created = new MSG_R2M_BattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_R2M_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -510,9 +486,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_R2M_BattleRecord_PB)(created = new MSG_R2M_BattleRecord_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_R2M_BattleRecord_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -560,9 +535,8 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_BattleRecord_PB)(obj = new MSG_S2C_BattleRecord_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2C_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  {
 					  List<ST_Record_PB> list = value.List ?? new List<ST_Record_PB>();
@@ -580,9 +554,8 @@
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_BattleRecord_PB)(created = new MSG_S2C_BattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_BattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -590,9 +563,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_BattleRecord_PB)(created = new MSG_S2C_BattleRecord_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_BattleRecord_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -627,27 +599,24 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_C2S_PlayRecord_PB)(obj = new MSG_C2S_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_C2S_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.RecordID = source.ReadInt32();
 				  break;
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_C2S_PlayRecord_PB)(created = new MSG_C2S_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_C2S_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.UID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_C2S_PlayRecord_PB)(created = new MSG_C2S_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_C2S_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -655,9 +624,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_C2S_PlayRecord_PB)(created = new MSG_C2S_PlayRecord_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_C2S_PlayRecord_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -694,36 +662,32 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(obj = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2CL_PlayFriendBattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.RecordID = source.ReadInt32();
 				  break;
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2CL_PlayFriendBattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.UID = source.ReadInt32();
 				  break;
 			  case 3:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2CL_PlayFriendBattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.ClanID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2CL_PlayFriendBattleRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  source.AppendExtensionData(value);
 				  break;
@@ -731,9 +695,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2CL_PlayFriendBattleRecord_PB)(created = new MSG_S2CL_PlayFriendBattleRecord_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2CL_PlayFriendBattleRecord_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
@@ -795,36 +758,32 @@
 			  case 1:
 				  if (value == null)
 				  {
-					  object obj;
-					  value = (MSG_S2C_PlayRecord_PB)(obj = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(obj, source);
+					  value = new MSG_S2C_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.RecordID = source.ReadInt32();
 				  break;
 			  case 2:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.KeyFrameStep = source.ReadInt32();
 				  break;
 			  case 3:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.RandomSeed = source.ReadInt32();
 				  break;
 			  case 4:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  {
 					  // An existing EventList receives the decoded events appended in wire order,
@@ -844,18 +803,16 @@
 			  case 5:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  value.UID = source.ReadInt32();
 				  break;
 			  default:
 				  if (value == null)
 				  {
-					  object created;
-					  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
-					  ProtoReader.NoteObject(created, source);
+					  value = new MSG_S2C_PlayRecord_PB();
+					  ProtoReader.NoteObject(value, source);
 				  }
 				  // Any field number other than 1 to 5 is retained as extension data and written
 				  // back after field 5 by Write.
@@ -865,9 +822,8 @@
 		  }
 		  if (value == null)
 		  {
-			  object created;
-			  value = (MSG_S2C_PlayRecord_PB)(created = new MSG_S2C_PlayRecord_PB());
-			  ProtoReader.NoteObject(created, source);
+			  value = new MSG_S2C_PlayRecord_PB();
+			  ProtoReader.NoteObject(value, source);
 		  }
 		  return value;
 	  }
