@@ -79,14 +79,14 @@ public sealed partial class GamePBSerializer : TypeModel
 			// The current ClanInfo is handed to the nested Read so its fields are set on that
 			// instance. If field 1 arrives twice, the second occurrence updates the first object
 			// instead of discarding it.
-			object clanInfo = obj.ClanInfo;
+			ST_ClanDetailInfo_PB clanInfo = obj.ClanInfo;
 			SubItemToken token = ProtoReader.StartSubItem(reader);
-			object merged = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
+			ST_ClanDetailInfo_PB merged = GamePBSerializer.Read(clanInfo, reader);
 			ProtoReader.EndSubItem(token, reader);
 			// Only a non-null result from the nested Read replaces ClanInfo.
 			if (merged != null)
 			{
-				target.ClanInfo = (ST_ClanDetailInfo_PB)merged;
+				target.ClanInfo = merged;
 			}
 		}
 		// Reaching here with obj still null means the message had no fields at all.
@@ -291,13 +291,13 @@ public sealed partial class GamePBSerializer : TypeModel
 				ProtoReader.NoteObject(created, reader);
 			}
 			MSG_S2C_ClanDetailInfo_PB target = obj;
-			object clanInfo = obj.ClanInfo;
+			ST_ClanDetailInfo_PB clanInfo = obj.ClanInfo;
 			SubItemToken token = ProtoReader.StartSubItem(reader);
-			object merged = GamePBSerializer.Read((ST_ClanDetailInfo_PB)clanInfo, reader);
+			ST_ClanDetailInfo_PB merged = GamePBSerializer.Read(clanInfo, reader);
 			ProtoReader.EndSubItem(token, reader);
 			if (merged != null)
 			{
-				target.ClanInfo = (ST_ClanDetailInfo_PB)merged;
+				target.ClanInfo = merged;
 			}
 		}
 		if (obj == null)
@@ -365,10 +365,10 @@ public sealed partial class GamePBSerializer : TypeModel
 				MSG_C2S_JoinClan_PB target = obj;
 				// Only a non-null string is assigned, so Tip keeps its prior value whenever
 				// ReadString yields null.
-				object tip = reader.ReadString();
+				string tip = reader.ReadString();
 				if (tip != null)
 				{
-					target.Tip = (string)tip;
+					target.Tip = tip;
 				}
 			}
 			else
