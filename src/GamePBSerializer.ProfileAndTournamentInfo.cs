@@ -214,12 +214,9 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
                         Protocol.ST_PlayerProfile_PB merged = Read(profile, source);
                          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        global::System.Boolean hasMerged = merged != null;
                         // The nested Read returns a non-null instance even for an empty sub-item,
                         // so an empty field 1 still sets Profile to a fresh object.
-                        if (hasMerged) {  target.Profile = merged; }
-                        merged = default(Protocol.ST_PlayerProfile_PB);
-                        target = default(Protocol.MSG_S2C_PlayerProfile_PB);
+                        if (merged != null) {  target.Profile = merged; }
                         break;
                     }
                 default: if(obj == null) {
@@ -299,10 +296,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         // A zero-length field reads as an empty string, not as null. So Name is
                         // replaced by "" in that case.
                         global::System.String name = source.ReadString();
-                        global::System.Boolean hasMerged = name != null;
-                        if (hasMerged) {  target.Name = name; }
-                        name = default(global::System.String);
-                        target = default(Protocol.MSG_C2S_PlayerRename_PB);
+                        if (name != null) {  target.Name = name; }
                         break;
                     }
                 default: if(obj == null) {
@@ -424,10 +418,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
                         Protocol.ST_TournamentBasicInfo_PB merged = Read(basicInfo, source);
                          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        global::System.Boolean hasMerged = merged != null;
-                        if (hasMerged) {  target.BasicInfo = merged; }
-                        merged = default(Protocol.ST_TournamentBasicInfo_PB);
-                        target = default(Protocol.MSG_T2M_TournamentBasicInfo_PB);
+                        if (merged != null) {  target.BasicInfo = merged; }
                         break;
                     }
                 default: if(obj == null) {
@@ -475,10 +466,7 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                         global::ProtoBuf.SubItemToken token =  global::ProtoBuf.ProtoReader.StartSubItem( source);
                         Protocol.ST_TournamentBasicInfo_PB merged = Read(basicInfo, source);
                          global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        global::System.Boolean hasMerged = merged != null;
-                        if (hasMerged) {  target.BasicInfo = merged; }
-                        merged = default(Protocol.ST_TournamentBasicInfo_PB);
-                        target = default(Protocol.MSG_M2S_TournamentBasicInfo_PB);
+                        if (merged != null) {  target.BasicInfo = merged; }
                         break;
                     }
                 default: if(obj == null) {
@@ -546,7 +534,6 @@ public sealed partial class GamePBSerializer : ProtoBuf.Meta.TypeModel
                     Protocol.ST_TournamentDetailInfo_PB item = Read((Protocol.ST_TournamentDetailInfo_PB)null, source);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     list.Add(item);
-                item = default(Protocol.ST_TournamentDetailInfo_PB);
             } while ( source.TryReadFieldHeader( fieldNumber));
                         break;
                     }
